@@ -269,8 +269,8 @@ namespace Mirror
 
                     // Before the results, the dim follows Back_Dim. Afterwards, its alpha follows
                     // Result.Wait / Result.Wait_Max, so it drops to 0 as Wait counts down.
-                    if (!Result.Show_Results_Is_Finished) spriteBatch.Draw(image_box, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (byte)Back_Dim));
-                    else spriteBatch.Draw(image_box, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (byte)MathHelper.Lerp(0, 200, (float)Result.Wait / (float)Result.Wait_Max)));
+                    if (!Result.Show_Results_Is_Finished) spriteBatch.Draw(image_box, new Rectangle(0, 0, 1280, 720), new Color((byte)0, (byte)0, (byte)0, (byte)Back_Dim));
+                    else spriteBatch.Draw(image_box, new Rectangle(0, 0, 1280, 720), new Color((byte)0, (byte)0, (byte)0, (byte)MathHelper.Lerp(0, 200, (float)Result.Wait / (float)Result.Wait_Max)));
 
                     for (int x = 0; x < Dot.Count; x++) if (Dot[x].Show) spriteBatch.Draw(image_dot, Dot[x].Position * Scale + Offset, null, Color.White, 0, new Vector2(image_dot.Width / 2, image_dot.Height / 2), Dot[x].Scale * Scale, SpriteEffects.None, 0);
 
@@ -292,7 +292,7 @@ namespace Mirror
                             spriteBatch.Draw(image_node, Node_End[c].Position * Scale + View + Offset, null, new Color(Color.OrangeRed.R, Color.OrangeRed.G, Color.OrangeRed.B, (byte)64), 0, new Vector2(image_node.Width / 2, image_node.Height / 2), Scale, SpriteEffects.None, 0);
                             // Target numbers are shown until that guess's percent popup exists,
                             // and only when there is more than one start.
-                            if (Number.Count <= c && Node_Start.Count > 1) spriteBatch.DrawString(ArialNarrow, (c + 1).ToString(), Node_End[c].Position * Scale + View + Offset, new Color(0, 0, 0, (byte)64), 0, new Vector2(ArialNarrow.MeasureString((c + 1).ToString()).X / 2, ArialNarrow.MeasureString("0").Y / 2), 0.8f * Scale, SpriteEffects.None, 0);
+                            if (Number.Count <= c && Node_Start.Count > 1) spriteBatch.DrawString(ArialNarrow, (c + 1).ToString(), Node_End[c].Position * Scale + View + Offset, new Color((byte)0, (byte)0, (byte)0, (byte)64), 0, new Vector2(ArialNarrow.MeasureString((c + 1).ToString()).X / 2, ArialNarrow.MeasureString("0").Y / 2), 0.8f * Scale, SpriteEffects.None, 0);
                         }
                         else
                         {
@@ -316,7 +316,7 @@ namespace Mirror
                             else if (Node_End.Count < c)
                             {
                                 spriteBatch.Draw(image_node, Node_Start[c].Position * Scale + View + Offset, null, new Color(Color.LawnGreen.R, Color.LawnGreen.G, Color.LawnGreen.B, (byte)64), 0, new Vector2(image_node.Width / 2, image_node.Height / 2), Scale, SpriteEffects.None, 0);
-                                if (Node_Start.Count > 1) spriteBatch.DrawString(ArialNarrow, (c + 1).ToString(), Node_Start[c].Position * Scale + View + Offset, new Color(0, 0, 0, (byte)64), 0, new Vector2(ArialNarrow.MeasureString((c + 1).ToString()).X / 2, ArialNarrow.MeasureString("0").Y / 2), 0.8f * Scale, SpriteEffects.None, 0);
+                                if (Node_Start.Count > 1) spriteBatch.DrawString(ArialNarrow, (c + 1).ToString(), Node_Start[c].Position * Scale + View + Offset, new Color((byte)0, (byte)0, (byte)0, (byte)64), 0, new Vector2(ArialNarrow.MeasureString((c + 1).ToString()).X / 2, ArialNarrow.MeasureString("0").Y / 2), 0.8f * Scale, SpriteEffects.None, 0);
                             }
                             else
                             {
@@ -377,9 +377,9 @@ namespace Mirror
 
                     spriteBatch.DrawString(ArialNarrow, "ZOOM", new Vector2(640, 648 - image_control_b.Height / 2 + Pointer.Y), Color.Violet, 0, new Vector2(ArialNarrow.MeasureString("ZOOM").X / 2, ArialNarrow.MeasureString("0").Y / 2), Text_Size, SpriteEffects.None, 0);
                     if (Scale > 0.5f) spriteBatch.Draw(image_control_bumperleft, new Vector2(640 - ArialNarrow.MeasureString("ZOOM").X / 2 * Text_Size - image_control_bumperleft.Width, 648 - image_control_b.Height / 2 + Pointer.Y), null, Color.Violet, 0, new Vector2(0, image_control_bumperleft.Height / 2), 1, SpriteEffects.None, 0);
-                    else { spriteBatch.Draw(image_control_bumperleft, new Vector2(640 - ArialNarrow.MeasureString("ZOOM").X / 2 * Text_Size - image_control_bumperleft.Width, 648 - image_control_b.Height / 2 + Pointer.Y), null, Color.Violet, 0, new Vector2(0, image_control_bumperleft.Height / 2), 1, SpriteEffects.None, 0); spriteBatch.Draw(image_control_bumperleft, new Vector2(640 - ArialNarrow.MeasureString("ZOOM").X / 2 * Text_Size - image_control_bumperleft.Width, 648 - image_control_b.Height / 2 + Pointer.Y), null, new Color(0, 0, 0, (byte)128), 0, new Vector2(0, image_control_bumperleft.Height / 2), 1, SpriteEffects.None, 0); }
+                    else { spriteBatch.Draw(image_control_bumperleft, new Vector2(640 - ArialNarrow.MeasureString("ZOOM").X / 2 * Text_Size - image_control_bumperleft.Width, 648 - image_control_b.Height / 2 + Pointer.Y), null, Color.Violet, 0, new Vector2(0, image_control_bumperleft.Height / 2), 1, SpriteEffects.None, 0); spriteBatch.Draw(image_control_bumperleft, new Vector2(640 - ArialNarrow.MeasureString("ZOOM").X / 2 * Text_Size - image_control_bumperleft.Width, 648 - image_control_b.Height / 2 + Pointer.Y), null, new Color((byte)0, (byte)0, (byte)0, (byte)128), 0, new Vector2(0, image_control_bumperleft.Height / 2), 1, SpriteEffects.None, 0); }
                     if (Scale < 1) spriteBatch.Draw(image_control_bumperright, new Vector2(640 + ArialNarrow.MeasureString("ZOOM").X / 2 * Text_Size, 648 - image_control_b.Height / 2 + Pointer.Y), null, Color.Violet, 0, new Vector2(0, image_control_bumperright.Height / 2), 1, SpriteEffects.None, 0);
-                    else { spriteBatch.Draw(image_control_bumperright, new Vector2(640 + ArialNarrow.MeasureString("ZOOM").X / 2 * Text_Size, 648 - image_control_b.Height / 2 + Pointer.Y), null, Color.Violet, 0, new Vector2(0, image_control_bumperright.Height / 2), 1, SpriteEffects.None, 0); spriteBatch.Draw(image_control_bumperright, new Vector2(640 + ArialNarrow.MeasureString("ZOOM").X / 2 * Text_Size, 648 - image_control_b.Height / 2 + Pointer.Y), null, new Color(0, 0, 0, (byte)128), 0, new Vector2(0, image_control_bumperright.Height / 2), 1, SpriteEffects.None, 0); }
+                    else { spriteBatch.Draw(image_control_bumperright, new Vector2(640 + ArialNarrow.MeasureString("ZOOM").X / 2 * Text_Size, 648 - image_control_b.Height / 2 + Pointer.Y), null, Color.Violet, 0, new Vector2(0, image_control_bumperright.Height / 2), 1, SpriteEffects.None, 0); spriteBatch.Draw(image_control_bumperright, new Vector2(640 + ArialNarrow.MeasureString("ZOOM").X / 2 * Text_Size, 648 - image_control_b.Height / 2 + Pointer.Y), null, new Color((byte)0, (byte)0, (byte)0, (byte)128), 0, new Vector2(0, image_control_bumperright.Height / 2), 1, SpriteEffects.None, 0); }
                     if (!Result.Show_Results_Is_Started) spriteBatch.Draw(image_control_stickleft, new Vector2(640 - ArialNarrow.MeasureString("ZOOM").X / 2 * Text_Size - image_control_bumperleft.Width - image_control_stickleft.Width, 648 - image_control_b.Height / 2 + Pointer.Y), null, Color.White, 0, new Vector2(0, image_control_stickleft.Height / 2), 1, SpriteEffects.None, 0);
                     if (!Result.Show_Results_Is_Started) spriteBatch.DrawString(ArialNarrow, "MOVE", new Vector2(640 - ArialNarrow.MeasureString("ZOOM").X / 2 * Text_Size - image_control_bumperleft.Width - image_control_stickleft.Width - ArialNarrow.MeasureString("MOVE").X * Text_Size, 648 - image_control_b.Height / 2 + Pointer.Y), Color.White, 0, new Vector2(0, ArialNarrow.MeasureString("0").Y / 2), Text_Size, SpriteEffects.None, 0);
                     spriteBatch.Draw(image_control_stickright, new Vector2(640 + ArialNarrow.MeasureString("ZOOM").X / 2 * Text_Size + image_control_bumperright.Width, 648 - image_control_b.Height / 2 + Pointer.Y), null, Color.White, 0, new Vector2(0, image_control_stickright.Height / 2), 1, SpriteEffects.None, 0);
@@ -435,7 +435,7 @@ namespace Mirror
 
                 FadeScreen();
                 // The fade overlay is drawn last so it covers the menu too.
-                if (Fade > 0) spriteBatch.Draw(image_box, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (byte)Fade));
+                if (Fade > 0) spriteBatch.Draw(image_box, new Rectangle(0, 0, 1280, 720), new Color((byte)0, (byte)0, (byte)0, (byte)Fade));
 
                 spriteBatch.End();
             }
@@ -1619,7 +1619,7 @@ namespace Mirror
             // Goal starts as the sum of every node's full path length. The next line scales it
             // down by a factor taken from the level number.
             for (int x = 0; x < Max_Score.Count; x++) Result.Goal += Max_Score[x];
-            Result.Goal *= MathHelper.Lerp(0.75f, 0.01f, (float)(Level / 80));
+            Result.Goal *= MathHelper.Lerp(0.75f, 0.01f, Level / 80f);
             // Drops the fraction so ToString gives digits only for the zero-padded display.
             Result.Goal = (int)Result.Goal;
             string s = Result.Goal.ToString();
@@ -1924,12 +1924,13 @@ namespace Mirror
                             {
                                 string filename = Path.Combine(container.Path, "Mirror_Save.sav");
 
-                                if (!File.Exists(filename))
+                                if (!File.Exists(filename) || new FileInfo(filename).Length == 0)
                                 {
                                     // A new file is only created and closed empty here. CreateData
                                     // sets the defaults, and SaveData writes them 120 frames
-                                    // later, in trial mode too because First_Data is set.
-                                    filestream = File.Open(filename, FileMode.CreateNew);
+                                    // later, in trial mode too because First_Data is set. A file
+                                    // left empty by a stop inside that window counts as new.
+                                    filestream = File.Open(filename, FileMode.Create);
                                     CreateData();
                                     SaveGameRequested = 120;
                                 }

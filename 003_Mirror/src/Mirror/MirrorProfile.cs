@@ -165,6 +165,7 @@ namespace Mirror
                 //Stop the timer of the Profile
                 myTimer.Stop();
                 myTimer.Enabled = false;
+                this.myTimer.Tick -= new EventHandler(TimerEventProcessor);
 
             }
             catch (Exception e)
@@ -214,6 +215,7 @@ namespace Mirror
                 //Stop the timer of the Profile
                 myTimer.Stop();
                 myTimer.Enabled = false;
+                this.myTimer.Tick -= new EventHandler(TimeBasedTimerEventProcessor);
 
             }
             catch (Exception e)

@@ -1542,7 +1542,7 @@ namespace Mirror
 				}
 				
 				//population stats thing
-				this.lblStatsCounter.Text = (profile.numberCount - 1).ToString();
+				this.lblStatsCounter.Text = profile.numberCount.ToString();
 				this.lblStatsLastSync.Text = profile.lastSync.ToString();
 			}
 			catch(Exception ex)
@@ -1750,6 +1750,7 @@ namespace Mirror
 				newProfile.frmMain = this;
 				newProfile.gofer = new GoferTools();
 				newProfile.myTimer = new System.Windows.Forms.Timer();
+				newProfile.enabled = false;
 				// Status is recalculated on load, so an automatic profile always starts as "Auto:
 				// Disabled" and has to be enabled again.
 				if (newProfile.syncMethod == 0) //manual
