@@ -14,20 +14,20 @@ using UnityEngine;
 namespace Mirror
 {
     [AttributeUsage(AttributeTargets.Field)]
-    public sealed class SyncVarAttribute : PropertyAttribute { public string hook; }
+    public sealed partial class SyncVarAttribute : PropertyAttribute { public string hook; }
     [AttributeUsage(AttributeTargets.Method)]
-    public sealed class CommandAttribute : Attribute { public int channel; public bool requiresAuthority = true; }
+    public sealed partial class CommandAttribute : Attribute { public int channel; public bool requiresAuthority = true; }
     [AttributeUsage(AttributeTargets.Method)]
-    public sealed class ClientRpcAttribute : Attribute { public int channel; public bool includeOwner = true; }
+    public sealed partial class ClientRpcAttribute : Attribute { public int channel; public bool includeOwner = true; }
     [AttributeUsage(AttributeTargets.Method)]
-    public sealed class TargetRpcAttribute : Attribute { public int channel; }
-    public sealed class SceneAttribute : PropertyAttribute { }
-    public sealed class ReadOnlyAttribute : PropertyAttribute { }
-    public sealed class ShowInInspectorAttribute : Attribute { }
+    public sealed partial class TargetRpcAttribute : Attribute { public int channel; }
+    public sealed partial class SceneAttribute : PropertyAttribute { }
+    public sealed partial class ReadOnlyAttribute : PropertyAttribute { }
+    public sealed partial class ShowInInspectorAttribute : Attribute { }
 
     /// <summary>[Server]/[ServerCallback]: runs only where the object is on the server ([Server] warns otherwise).</summary>
     [AttributeUsage(AttributeTargets.Method)]
-    public class ServerAttribute : Attribute, IMessageGuard
+    public partial class ServerAttribute : Attribute, IMessageGuard
     {
         public virtual bool Allows(Component target)
         {
@@ -36,11 +36,11 @@ namespace Mirror
             return ok;
         }
     }
-    public sealed class ServerCallbackAttribute : ServerAttribute { }
+    public sealed partial class ServerCallbackAttribute : ServerAttribute { }
 
     /// <summary>[Client]/[ClientCallback]: runs only where the object is on a client ([Client] warns otherwise).</summary>
     [AttributeUsage(AttributeTargets.Method)]
-    public class ClientAttribute : Attribute, IMessageGuard
+    public partial class ClientAttribute : Attribute, IMessageGuard
     {
         public virtual bool Allows(Component target)
         {
@@ -49,11 +49,11 @@ namespace Mirror
             return ok;
         }
     }
-    public sealed class ClientCallbackAttribute : ClientAttribute { }
+    public sealed partial class ClientCallbackAttribute : ClientAttribute { }
 
     /// <summary>An object on the network: its netId, where it lives and who owns it.</summary>
     [DisallowMultipleComponent]
-    public sealed class NetworkIdentity : MonoBehaviour
+    public sealed partial class NetworkIdentity : MonoBehaviour
     {
         [field: NonSerialized] public uint netId { get; internal set; }
         [field: NonSerialized] public bool isServer { get; internal set; }
@@ -110,7 +110,7 @@ namespace Mirror
         }
     }
 
-    public class NetworkBehaviour : MonoBehaviour
+    public partial class NetworkBehaviour : MonoBehaviour
     {
         [NonSerialized] private NetworkIdentity identity;
         [NonSerialized] private object[] lastValues;

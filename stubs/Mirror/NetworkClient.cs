@@ -13,7 +13,7 @@ namespace Mirror
     public delegate GameObject SpawnHandlerDelegate(SpawnMessage msg);
     public delegate void UnSpawnDelegate(GameObject spawned);
 
-    public static class NetworkClient
+    public static partial class NetworkClient
     {
         private static readonly Dictionary<ushort, Action<NetworkReader>> handlers = new();
         private static readonly Dictionary<uint, (SpawnHandlerDelegate spawn, UnSpawnDelegate unspawn)> spawnHandlers = new();

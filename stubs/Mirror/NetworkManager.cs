@@ -12,7 +12,7 @@ namespace Mirror
     public enum NetworkManagerMode { Offline, ServerOnly, ClientOnly, Host }
     public enum PlayerSpawnMethod { Random, RoundRobin }
 
-    public class NetworkManager : MonoBehaviour
+    public partial class NetworkManager : MonoBehaviour
     {
         public static NetworkManager singleton { get; internal set; }
         public static List<Transform> startPositions = new();

@@ -9,11 +9,11 @@ using UnityEngine;
 namespace Mirror
 {
     /// <summary>Marks a type as a network message; the message types implement it and add nothing.</summary>
-    public interface NetworkMessage
+    public partial interface NetworkMessage
     {
     }
 
-    public static class NetworkMessages
+    public static partial class NetworkMessages
     {
         private static readonly Dictionary<ushort, Type> types = new();
 
@@ -40,19 +40,19 @@ namespace Mirror
         }
     }
 
-    public static class Channels
+    public static partial class Channels
     {
         public const int Reliable = 0, Unreliable = 1;
     }
 
-    public struct ReadyMessage : NetworkMessage { }
-    public struct NotReadyMessage : NetworkMessage { }
-    public struct AddPlayerMessage : NetworkMessage { }
-    public struct ObjectDestroyMessage : NetworkMessage { public uint netId; }
-    public struct ChangeOwnerMessage : NetworkMessage { public uint netId; public bool isOwner, isLocalPlayer; }
+    public partial struct ReadyMessage : NetworkMessage { }
+    public partial struct NotReadyMessage : NetworkMessage { }
+    public partial struct AddPlayerMessage : NetworkMessage { }
+    public partial struct ObjectDestroyMessage : NetworkMessage { public uint netId; }
+    public partial struct ChangeOwnerMessage : NetworkMessage { public uint netId; public bool isOwner, isLocalPlayer; }
 
     /// <summary>Tells a client to show an object: its identity, owner flags, place and synced state.</summary>
-    public class SpawnMessage : Il2CppSystem.ValueType, NetworkMessage
+    public partial class SpawnMessage : Il2CppSystem.ValueType, NetworkMessage
     {
         public uint netId;
         public bool isLocalPlayer, isOwner;
@@ -67,7 +67,7 @@ namespace Mirror
     }
 
     /// <summary>A [Command] call from a client: the method by name and its serialized arguments.</summary>
-    public class CommandMessage : Il2CppSystem.ValueType, NetworkMessage
+    public partial class CommandMessage : Il2CppSystem.ValueType, NetworkMessage
     {
         public uint netId;
         public byte componentIndex;
@@ -78,7 +78,7 @@ namespace Mirror
     }
 
     /// <summary>A [ClientRpc] or [TargetRpc] call from the server.</summary>
-    public class RpcMessage : Il2CppSystem.ValueType, NetworkMessage
+    public partial class RpcMessage : Il2CppSystem.ValueType, NetworkMessage
     {
         public uint netId;
         public byte componentIndex;
@@ -89,7 +89,7 @@ namespace Mirror
     }
 
     /// <summary>The synced variables of an object, sent when they change.</summary>
-    public class EntityStateMessage : Il2CppSystem.ValueType, NetworkMessage
+    public partial class EntityStateMessage : Il2CppSystem.ValueType, NetworkMessage
     {
         public uint netId;
         public byte[] payload;
@@ -97,7 +97,7 @@ namespace Mirror
         public EntityStateMessage() { }
     }
 
-    public class SceneMessage : Il2CppSystem.ValueType, NetworkMessage
+    public partial class SceneMessage : Il2CppSystem.ValueType, NetworkMessage
     {
         public string sceneName;
         public SceneMessage(IntPtr pointer) : base(pointer) { }

@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace Mirror
 {
-    public static class NetworkServer
+    public static partial class NetworkServer
     {
         private static readonly Dictionary<ushort, Action<NetworkConnectionToClient, NetworkReader>> handlers = new();
         internal static readonly Queue<byte[]> localQueue = new();

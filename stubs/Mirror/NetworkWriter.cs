@@ -13,10 +13,10 @@ using UnityEngine;
 
 namespace Mirror
 {
-    public static class Writer<T> { public static Action<NetworkWriter, T> write; }
-    public static class Reader<T> { public static Func<NetworkReader, T> read; }
+    public static partial class Writer<T> { public static Action<NetworkWriter, T> write; }
+    public static partial class Reader<T> { public static Func<NetworkReader, T> read; }
 
-    public class NetworkWriter : Il2CppSystem.Object
+    public partial class NetworkWriter : Il2CppSystem.Object
     {
         private readonly MemoryStream stream = new();
         private BinaryWriter w => new(stream, Encoding.UTF8, true);
@@ -120,7 +120,7 @@ namespace Mirror
         }
     }
 
-    public class NetworkReader : Il2CppSystem.Object
+    public partial class NetworkReader : Il2CppSystem.Object
     {
         private readonly byte[] buffer = Array.Empty<byte>();
         private int position;

@@ -10,7 +10,7 @@ using UnityEngine;
 namespace Mirror
 {
     /// <summary>Moves bytes between the server and clients; the events are raised by the transport's early updates.</summary>
-    public abstract class Transport : MonoBehaviour
+    public abstract partial class Transport : MonoBehaviour
     {
         public static Transport active;
 
@@ -42,7 +42,7 @@ namespace Mirror
     }
 
     /// <summary>A transport inside this process: the main client plus further client connections that attach and leave.</summary>
-    public class MemoryTransport : Transport
+    public partial class MemoryTransport : Transport
     {
         private readonly Queue<(int kind, int id, byte[] data)> toServer = new(), toClient = new();
         private readonly Dictionary<int, Peer> peers = new();
@@ -53,7 +53,7 @@ namespace Mirror
         public MemoryTransport() { }
 
         /// <summary>A client connection on the far side of the transport, driven by a test or the host example.</summary>
-        public sealed class Peer
+        public sealed partial class Peer
         {
             internal MemoryTransport transport;
             public int connectionId { get; internal set; }
@@ -84,7 +84,7 @@ namespace Mirror
         }
 
         /// <summary>Arguments written for a peer's command, in the method's parameter order.</summary>
-        public sealed class MethodArgs
+        public sealed partial class MethodArgs
         {
             internal byte[] bytes;
             public MethodArgs(params object[] args)
@@ -175,7 +175,7 @@ namespace Mirror
         }
     }
 
-    public abstract class NetworkConnection : Il2CppSystem.Object
+    public abstract partial class NetworkConnection : Il2CppSystem.Object
     {
         public int connectionId { get; protected set; }
         public bool isReady { get; internal set; }
@@ -199,7 +199,7 @@ namespace Mirror
         public override string ToString() => $"connection({connectionId})";
     }
 
-    public class NetworkConnectionToClient : NetworkConnection
+    public partial class NetworkConnectionToClient : NetworkConnection
     {
         public NetworkConnectionToClient(IntPtr pointer) : base(pointer) { }
         public NetworkConnectionToClient() { }
@@ -210,14 +210,14 @@ namespace Mirror
     }
 
     /// <summary>The host's own client as the server sees it: messages go to the client's local queue.</summary>
-    public sealed class LocalConnectionToClient : NetworkConnectionToClient
+    public sealed partial class LocalConnectionToClient : NetworkConnectionToClient
     {
         public LocalConnectionToClient() : base(0) { }
         internal override void SendBytes(byte[] data) => NetworkClient.localQueue.Enqueue(data);
         public override void Disconnect() { isReady = false; NetworkClient.Disconnect(); }
     }
 
-    public class NetworkConnectionToServer : NetworkConnection
+    public partial class NetworkConnectionToServer : NetworkConnection
     {
         public NetworkConnectionToServer(IntPtr pointer) : base(pointer) { }
         public NetworkConnectionToServer() { }
@@ -226,13 +226,13 @@ namespace Mirror
     }
 
     /// <summary>The host's own client's link to the server: messages go to the server's local queue.</summary>
-    public sealed class LocalConnectionToServer : NetworkConnectionToServer
+    public sealed partial class LocalConnectionToServer : NetworkConnectionToServer
     {
         internal override void SendBytes(byte[] data) => NetworkServer.localQueue.Enqueue(data);
     }
 
     /// <summary>One process, one clock: network time is the engine's time.</summary>
-    public static class NetworkTime
+    public static partial class NetworkTime
     {
         public static double localTime => Time.timeAsDouble;
         public static double time => localTime;
@@ -242,7 +242,7 @@ namespace Mirror
     }
 
     /// <summary>The library's per-frame work, run by the engine loop: receive before the scripts' updates, send synced state after.</summary>
-    internal static class NetworkLoop
+    internal static partial class NetworkLoop
     {
         private static bool hooked;
         internal static void Hook()

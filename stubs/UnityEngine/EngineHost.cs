@@ -12,13 +12,13 @@ using System.Reflection;
 namespace UnityEngine
 {
     /// <summary>An attribute on a message method that may keep the engine from calling it (the networking guards).</summary>
-    public interface IMessageGuard
+    public partial interface IMessageGuard
     {
         bool Allows(Component target);
     }
 
     /// <summary>The engine's loop: frames, messages by name, coroutines and delayed calls.</summary>
-    public static class EngineHost
+    public static partial class EngineHost
     {
         internal static readonly List<GameObject> objects = new();
         private static readonly List<Coroutine> coroutines = new();
@@ -26,7 +26,7 @@ namespace UnityEngine
         private static readonly Dictionary<(Type, string, int), MethodInfo> methods = new();
         private static readonly Dictionary<MethodInfo, IMessageGuard[]> guards = new();
 
-        private sealed class Timer
+        private sealed partial class Timer
         {
             public MonoBehaviour owner; public string method; public Action action; public float at, rate;
         }
@@ -242,7 +242,7 @@ namespace UnityEngine
         }
     }
 
-    public static class Time
+    public static partial class Time
     {
         public static float time, fixedTime, timeScale = 1f;
         public static float deltaTime = 0.02f, fixedDeltaTime = 0.02f;
@@ -255,7 +255,7 @@ namespace UnityEngine
         public static double realtimeSinceStartupAsDouble => timeAsDouble;
     }
 
-    public static class Debug
+    public static partial class Debug
     {
         public static void Log(object message) => Write(LogType.Log, message);
         public static void Log(object message, Object context) => Write(LogType.Log, message);
@@ -284,7 +284,7 @@ namespace UnityEngine
 
     public delegate void LogCallback(string condition, string stackTrace, LogType type);
 
-    public static class Application
+    public static partial class Application
     {
         public static event LogCallback logMessageReceived;
         public static bool isPlaying => true;
@@ -302,7 +302,7 @@ namespace UnityEngine
     }
 
     /// <summary>Input as the host example or a test feeds it: keys pressed and released, axes set, the mouse moved.</summary>
-    public static class Input
+    public static partial class Input
     {
         private static readonly HashSet<KeyCode> held = new(), down = new(), up = new();
         private static readonly Dictionary<string, float> axes = new();
@@ -352,7 +352,7 @@ namespace UnityEngine
         internal static void Reset() { held.Clear(); down.Clear(); up.Clear(); axes.Clear(); mousePosition = default; }
     }
 
-    public static class Random
+    public static partial class Random
     {
         private static System.Random rng = new System.Random(1);
         public static void InitState(int seed) => rng = new System.Random(seed);

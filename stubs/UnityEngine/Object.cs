@@ -10,7 +10,7 @@ using System.Reflection;
 namespace UnityEngine
 {
     /// <summary>The base of every engine object; a destroyed object compares equal to null.</summary>
-    public class Object : Il2CppSystem.Object
+    public partial class Object : Il2CppSystem.Object
     {
         private string objectName;
         internal bool destroyed;
@@ -112,7 +112,7 @@ namespace UnityEngine
     }
 
     /// <summary>A named object in a scene (or a prefab, outside every scene) that holds components.</summary>
-    public class GameObject : Object
+    public partial class GameObject : Object
     {
         internal readonly List<Component> components = new();
         internal bool keepOnLoad, isPrefab;
@@ -228,7 +228,7 @@ namespace UnityEngine
     }
 
     /// <summary>What is attached to a game object.</summary>
-    public class Component : Object
+    public partial class Component : Object
     {
         [NonSerialized] internal GameObject owner;
         internal bool awoken, enabledSent, started;
@@ -252,7 +252,7 @@ namespace UnityEngine
     }
 
     /// <summary>A component that can be enabled and disabled.</summary>
-    public class Behaviour : Component
+    public partial class Behaviour : Component
     {
         private bool on = true;
 
@@ -277,7 +277,7 @@ namespace UnityEngine
     }
 
     /// <summary>The scripts' base: coroutines and calls by name after a delay.</summary>
-    public class MonoBehaviour : Behaviour
+    public partial class MonoBehaviour : Behaviour
     {
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
         public MonoBehaviour() { }
@@ -296,7 +296,7 @@ namespace UnityEngine
     }
 
     /// <summary>Position, rotation and scale, relative to the parent.</summary>
-    public class Transform : Component, IEnumerable<Transform>
+    public partial class Transform : Component, IEnumerable<Transform>
     {
         internal readonly List<Transform> children = new();
         private Transform parentTransform;
@@ -368,7 +368,7 @@ namespace UnityEngine
         }
     }
 
-    public sealed class RectTransform : Transform
+    public sealed partial class RectTransform : Transform
     {
         public RectTransform(IntPtr pointer) : base(pointer) { }
         public RectTransform() { }

@@ -24,27 +24,27 @@ namespace UnityEngine
         Mouse0 = 323, Mouse1, Mouse2,
     }
 
-    public class YieldInstruction : Il2CppSystem.Object
+    public partial class YieldInstruction : Il2CppSystem.Object
     {
         public YieldInstruction(IntPtr pointer) : base(pointer) { }
         public YieldInstruction() { }
     }
 
-    public sealed class WaitForSeconds : YieldInstruction
+    public sealed partial class WaitForSeconds : YieldInstruction
     {
         internal readonly float seconds;
         public WaitForSeconds(IntPtr pointer) : base(pointer) { }
         public WaitForSeconds(float seconds) { this.seconds = seconds; }
     }
 
-    public sealed class WaitForEndOfFrame : YieldInstruction
+    public sealed partial class WaitForEndOfFrame : YieldInstruction
     {
         public WaitForEndOfFrame(IntPtr pointer) : base(pointer) { }
         public WaitForEndOfFrame() { }
     }
 
     /// <summary>A running coroutine; yielding it waits until it ends.</summary>
-    public sealed class Coroutine : YieldInstruction
+    public sealed partial class Coroutine : YieldInstruction
     {
         internal MonoBehaviour owner;
         internal readonly Stack<System.Collections.IEnumerator> stack = new();
@@ -57,7 +57,7 @@ namespace UnityEngine
     }
 
     /// <summary>A scene load or unload; done at once here.</summary>
-    public class AsyncOperation : YieldInstruction
+    public partial class AsyncOperation : YieldInstruction
     {
         public AsyncOperation(IntPtr pointer) : base(pointer) { }
         public AsyncOperation() { }
@@ -67,22 +67,22 @@ namespace UnityEngine
     }
 
     [AttributeUsage(AttributeTargets.Field)] public class PropertyAttribute : Attribute { }
-    public sealed class SerializeField : Attribute { }
-    public sealed class HideInInspector : Attribute { }
-    public sealed class HeaderAttribute : PropertyAttribute { public HeaderAttribute(string header) { } }
-    public sealed class TooltipAttribute : PropertyAttribute { public TooltipAttribute(string tooltip) { } }
-    public sealed class RangeAttribute : PropertyAttribute { public RangeAttribute(float min, float max) { } }
-    public sealed class SpaceAttribute : PropertyAttribute { public SpaceAttribute(float height = 8) { } }
-    public sealed class TextAreaAttribute : PropertyAttribute { public TextAreaAttribute(int min = 3, int max = 3) { } }
-    public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menu) { } public AddComponentMenu(string menu, int order) { } }
-    public sealed class DisallowMultipleComponent : Attribute { }
-    public sealed class RequireComponent : Attribute { public RequireComponent(Type type) { } }
-    public sealed class HelpURLAttribute : Attribute { public HelpURLAttribute(string url) { } }
-    public sealed class ExecuteInEditMode : Attribute { }
-    public sealed class DefaultExecutionOrder : Attribute { public DefaultExecutionOrder(int order) { } }
+    public sealed partial class SerializeField : Attribute { }
+    public sealed partial class HideInInspector : Attribute { }
+    public sealed partial class HeaderAttribute : PropertyAttribute { public HeaderAttribute(string header) { } }
+    public sealed partial class TooltipAttribute : PropertyAttribute { public TooltipAttribute(string tooltip) { } }
+    public sealed partial class RangeAttribute : PropertyAttribute { public RangeAttribute(float min, float max) { } }
+    public sealed partial class SpaceAttribute : PropertyAttribute { public SpaceAttribute(float height = 8) { } }
+    public sealed partial class TextAreaAttribute : PropertyAttribute { public TextAreaAttribute(int min = 3, int max = 3) { } }
+    public sealed partial class AddComponentMenu : Attribute { public AddComponentMenu(string menu) { } public AddComponentMenu(string menu, int order) { } }
+    public sealed partial class DisallowMultipleComponent : Attribute { }
+    public sealed partial class RequireComponent : Attribute { public RequireComponent(Type type) { } }
+    public sealed partial class HelpURLAttribute : Attribute { public HelpURLAttribute(string url) { } }
+    public sealed partial class ExecuteInEditMode : Attribute { }
+    public sealed partial class DefaultExecutionOrder : Attribute { public DefaultExecutionOrder(int order) { } }
 
     /// <summary>Bounds for the engine's callbacks; nothing here moves or collides by itself.</summary>
-    public class Collider : Component
+    public partial class Collider : Component
     {
         public Collider(IntPtr pointer) : base(pointer) { }
         public Collider() { }
@@ -92,20 +92,20 @@ namespace UnityEngine
         public Bounds bounds => new(transform.position, Vector3.Scale(size, transform.lossyScale));
     }
 
-    public class BoxCollider : Collider
+    public partial class BoxCollider : Collider
     {
         public BoxCollider(IntPtr pointer) : base(pointer) { }
         public BoxCollider() { }
     }
 
-    public class SphereCollider : Collider
+    public partial class SphereCollider : Collider
     {
         public SphereCollider(IntPtr pointer) : base(pointer) { }
         public SphereCollider() { }
         public float radius { get => size.x / 2; set => size = Vector3.one * value * 2; }
     }
 
-    public class Collider2D : Component
+    public partial class Collider2D : Component
     {
         public Collider2D(IntPtr pointer) : base(pointer) { }
         public Collider2D() { }
@@ -115,7 +115,7 @@ namespace UnityEngine
     }
 
     /// <summary>What the engine passes to OnCollision… messages.</summary>
-    public class Collision : Il2CppSystem.Object
+    public partial class Collision : Il2CppSystem.Object
     {
         public Collision(IntPtr pointer) : base(pointer) { }
         public Collision() { }
@@ -125,7 +125,7 @@ namespace UnityEngine
         public Transform transform => collider?.transform;
     }
 
-    public class Collision2D : Il2CppSystem.Object
+    public partial class Collision2D : Il2CppSystem.Object
     {
         public Collision2D(IntPtr pointer) : base(pointer) { }
         public Collision2D() { }
@@ -136,14 +136,14 @@ namespace UnityEngine
     }
 
     /// <summary>The immediate-mode GUI: no renderer, so nothing is drawn and no button is pressed.</summary>
-    public static class GUI
+    public static partial class GUI
     {
         public static void Label(Rect position, string text) { }
         public static bool Button(Rect position, string text) => false;
         public static Color color { get; set; } = Color.white;
     }
 
-    public static class GUILayout
+    public static partial class GUILayout
     {
         public static void Label(string text, params object[] options) { }
         public static bool Button(string text, params object[] options) => false;
@@ -165,7 +165,7 @@ namespace UnityEngine.Events
     public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
 
     /// <summary>An event the parts and the widgets raise; listeners run in the order added.</summary>
-    public class UnityEvent : Il2CppSystem.Object
+    public partial class UnityEvent : Il2CppSystem.Object
     {
         private readonly List<UnityAction> listeners = new();
         public UnityEvent(IntPtr pointer) : base(pointer) { }
@@ -176,7 +176,7 @@ namespace UnityEngine.Events
         public void Invoke() { foreach (UnityAction a in listeners.ToList()) a(); }
     }
 
-    public class UnityEvent<T0> : Il2CppSystem.Object
+    public partial class UnityEvent<T0> : Il2CppSystem.Object
     {
         private readonly List<UnityAction<T0>> listeners = new();
         public UnityEvent(IntPtr pointer) : base(pointer) { }
@@ -192,14 +192,14 @@ namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode { Single, Additive }
 
-    public struct LoadSceneParameters
+    public partial struct LoadSceneParameters
     {
         public LoadSceneMode loadSceneMode;
         public LoadSceneParameters(LoadSceneMode mode) { loadSceneMode = mode; }
     }
 
     /// <summary>A scene, known by its name; the default value is not valid.</summary>
-    public struct Scene : IEquatable<Scene>
+    public partial struct Scene : IEquatable<Scene>
     {
         private readonly string sceneName;
         internal Scene(string name) { sceneName = name; }
@@ -216,7 +216,7 @@ namespace UnityEngine.SceneManagement
     }
 
     /// <summary>Scenes by name: there are no scene files, so a loaded scene starts empty; a single load destroys what is not kept.</summary>
-    public static class SceneManager
+    public static partial class SceneManager
     {
         public const string FirstScene = "Main";
         internal static string active = FirstScene;
