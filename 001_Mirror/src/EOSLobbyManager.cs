@@ -28,9 +28,6 @@ public partial class EOSLobbyManager : MonoBehaviour
     /// </summary>
     public Action<Result> onLobbyFoundRequestResponse { get; set; }
     public Action OnLobbyDisconnect { get; set; }
-    public ProductUserId lobbyHostId { get; set; }
-    public string platformId { get; set; }
-    public LobbyInfo currentLobbyInfo { get; set; }
     public static string JOIN_ATTRIBUTE_NAME { get; set; }
     public static string HOST_ID_ATTRIBUTE { get; set; }
     public static string PLATFORM_ID_ATTRIBUTE { get; set; }

@@ -84,5 +84,22 @@ namespace Parts.Tests
             Assert.Equal(attribute.Pointer, call.Args[1]);
             Assert.Equal(0, *(long*)IL2CPP.il2cpp_object_unbox(result));
         }
+
+        [Fact]
+        public unsafe void Methods_by_name_are_one_handle_per_signature_and_record_their_arguments()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("Trial.dll", "", "ByName");
+            IntPtr method = IL2CPP.GetIl2CppMethod(klass, false, "Join", "System.Void", "System.String");
+            Assert.Equal(method, IL2CPP.GetIl2CppMethod(klass, false, "Join", "System.Void", "System.String"));
+            Assert.NotEqual(method, IL2CPP.GetIl2CppMethod(klass, false, "Join", "System.Void"));
+            Assert.NotEqual(method, IL2CPP.GetIl2CppMethodByToken(klass, 1));
+            Assert.Contains("ByName Join(System.String)System.Void", NativeRuntime.DescribeMethod(method));
+
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp("code");
+            IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out IntPtr exc);
+            NativeRuntime.Invocation call = Assert.Single(NativeRuntime.Invocations, c => c.Method == method);
+            Assert.Equal("code", IL2CPP.Il2CppStringToManaged(call.Args[0]));
+        }
     }
 }

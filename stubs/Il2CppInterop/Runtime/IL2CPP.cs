@@ -57,6 +57,10 @@ namespace Il2CppInterop.Runtime
         /// <summary>The method of the class with that metadata token.</summary>
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => NativeRuntime.GetMethodByToken(clazz, token);
 
+        /// <summary>The method of the class with that name, return type and argument types (type names as text).</summary>
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
+            NativeRuntime.GetMethodByName(clazz, methodName, returnTypeName, argTypes);
+
         public static void il2cpp_runtime_class_init(IntPtr klass) => NativeRuntime.InitClass(klass);
 
         /// <summary>New zeroed memory of an object of the class.</summary>

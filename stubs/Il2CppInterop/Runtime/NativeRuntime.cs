@@ -99,6 +99,7 @@ namespace Il2CppInterop.Runtime.StandIn
         {
             public IntPtr Class;
             public int Token;
+            public string Name;
             public int ParameterCount;
         }
 
@@ -111,6 +112,7 @@ namespace Il2CppInterop.Runtime.StandIn
         private static readonly Dictionary<(IntPtr, string), IntPtr> FieldsByName = new();
         private static readonly Dictionary<IntPtr, FieldInfo> Fields = new();
         private static readonly Dictionary<(IntPtr, int), IntPtr> MethodsByToken = new();
+        private static readonly Dictionary<(IntPtr, string), IntPtr> MethodsByName = new();
         private static readonly Dictionary<IntPtr, MethodInfo> Methods = new();
         private static readonly Dictionary<IntPtr, Type> ManagedTypes = new();
         private static readonly List<Invocation> InvocationLog = new();
@@ -160,7 +162,7 @@ namespace Il2CppInterop.Runtime.StandIn
             lock (Gate)
             {
                 MethodInfo info = Method(method);
-                return Describe(info.Class) + " token " + info.Token;
+                return Describe(info.Class) + (info.Name != null ? " " + info.Name : " token " + info.Token);
             }
         }
 
@@ -329,6 +331,27 @@ namespace Il2CppInterop.Runtime.StandIn
                     method = AllocateHandle();
                     Methods.Add(method, new MethodInfo { Class = klass, Token = token });
                     MethodsByToken.Add(key, method);
+                }
+                return method;
+            }
+        }
+
+        /// <summary>
+        /// The method of the class with that name and signature (for wrappers the tree holds no token
+        /// for). Its parameter count is known from the signature, so its invocations record their arguments.
+        /// </summary>
+        internal static IntPtr GetMethodByName(IntPtr klass, string name, string returnType, string[] argTypes)
+        {
+            lock (Gate)
+            {
+                argTypes ??= Array.Empty<string>();
+                var key = (klass, (name ?? "") + "(" + string.Join(",", argTypes) + ")" + returnType);
+                if (!MethodsByName.TryGetValue(key, out IntPtr method))
+                {
+                    Class(klass);
+                    method = AllocateHandle();
+                    Methods.Add(method, new MethodInfo { Class = klass, Name = key.Item2, ParameterCount = argTypes.Length });
+                    MethodsByName.Add(key, method);
                 }
                 return method;
             }
