@@ -120,10 +120,10 @@ public partial class GUIConsole : UnityEngine.MonoBehaviour {
     /// anything else goes through the object pool, which returns a managed wrapper for that
     /// pointer.
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.Queue<GUIConsole.LogEntry> log { get {
+    public unsafe Il2CppSystem.Collections.Generic.Queue<LogEntry> log { get {
             var __ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_log);
             var __ptr_value = *(IntPtr*) __ptr;
-            return __ptr_value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Queue<GUIConsole.LogEntry>>(__ptr_value);
+            return __ptr_value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Queue<LogEntry>>(__ptr_value);
         } set {
             // Stores go through the write barrier rather than a plain pointer write so the native
             // garbage collector sees the new reference; a raw store could let the queue be

@@ -27,6 +27,15 @@ public static class PredictedSyncDataReadWrite
         return *(PredictedSyncData*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
+    static PredictedSyncDataReadWrite()
+    {
+        // No tokens in the tree for these two: the methods are looked up by name and signature.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Mirror.Components.dll", "Mirror", "PredictedSyncDataReadWrite");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_WritePredictedSyncData_Public_Static_Void_NetworkWriter_PredictedSyncData_0 = IL2CPP.GetIl2CppMethod(klass, false, "WritePredictedSyncData", "System.Void", "Mirror.NetworkWriter", "Mirror.PredictedSyncData");
+        NativeMethodInfoPtr_ReadPredictedSyncData_Public_Static_PredictedSyncData_NetworkReader_0 = IL2CPP.GetIl2CppMethod(klass, false, "ReadPredictedSyncData", "Mirror.PredictedSyncData", "Mirror.NetworkReader");
+    }
+
     private static readonly IntPtr NativeMethodInfoPtr_WritePredictedSyncData_Public_Static_Void_NetworkWriter_PredictedSyncData_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_ReadPredictedSyncData_Public_Static_PredictedSyncData_NetworkReader_0;

@@ -56,7 +56,7 @@ namespace Mirror
 
         public static void Unregister(NetworkIdentity ni)
         {
-            if (ni == null) return;
+            if (ReferenceEquals(ni, null)) return;
             uint netId = ni.netId;
             // Lookup is by netId; if a pooled identity's netId has changed since Register, the
             // entry under the old id stays behind.

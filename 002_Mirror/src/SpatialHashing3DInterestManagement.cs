@@ -17,7 +17,7 @@ namespace Mirror
 
         [HideInInspector] public bool showSlider;
 
-        public Grid3D<NetworkConnectionToClient> grid;
+        public Grid3D<NetworkConnectionToClient> grid = new Grid3D<NetworkConnectionToClient>();
         /// <summary>
         /// Cell edge is half of visRange, using integer division: visRange 10 gives cells 5 units
         /// wide. A visRange of 0 or 1 gives a resolution of 0.
@@ -81,6 +81,7 @@ namespace Mirror
             if(NetworkServer.active && NetworkTime.localTime >= lastRebuildTime + rebuildInterval)
             {
                 // do rebuild
+                grid.Clear(); foreach (NetworkConnectionToClient conn in NetworkServer.connections.Values) if (conn.identity != null) grid.Add(ProjectToGrid(conn.identity.transform.position), conn);
                 RebuildAll();
 
                 grid.changed = false;

@@ -14,7 +14,10 @@ const string Usage = @"usage: Host [--manager Type] [--player Type,Type] [--scen
             [--frames N] [--join F]... [--leave F]... [--stop F] [--input F:Key | F:Axis=Value | F:mouse=X,Y]...
   Types are given by name or full name from the loaded parts; the player prefab always has a NetworkIdentity.
   --join F: a further client connects through the in-memory transport at frame F and asks for its player.
-  --leave F: the oldest joined client leaves at frame F.  --stop F: stop everything at frame F.";
+  --leave F: the oldest joined client leaves at frame F.  --stop F: stop everything at frame F.
+  --object Path[:Type,Type] (a named object; Player/Name is part of the player prefab)  --set Path.member=value
+  --click F:Path (press its button)  --send F:Path.Message[=Path|x,y,z] (an engine message; a trigger or collision with that object)
+  --watch Path.member | scenes (printed when it changes)";
 
 var opts = new Dictionary<string, List<string>>();
 string mode = "host";
@@ -42,6 +45,7 @@ var manager = (NetworkManager)managerObject.AddComponent(Find(Opt("--manager").L
 foreach (Type t in Types("--scene")) new GameObject(t.Name).AddComponent(t);
 Type[] playerTypes = Types("--player");
 manager.playerPrefab = EngineHost.Prefab("Player", playerTypes.Contains(typeof(NetworkIdentity)) ? playerTypes : playerTypes.Prepend(typeof(NetworkIdentity)).ToArray());
+Wiring.Build(Opt("--object"), Opt("--set"), manager.playerPrefab, Find);
 Console.WriteLine($"host: {manager.GetType().Name} on \"{managerObject.name}\", player prefab [{string.Join(", ", manager.playerPrefab.GetComponents<Component>().Select(c => c.GetType().Name))}]");
 
 EngineHost.Step();
@@ -78,8 +82,10 @@ for (int f = 1; f <= frames; f++)
         Console.WriteLine($"frame {f}: stopping");
         if (manager.mode == NetworkManagerMode.Host) manager.StopHost(); else { manager.StopClient(); manager.StopServer(); }
     }
+    Wiring.Frame(f, Opt("--click"), Opt("--send"));
     EngineHost.Step();
     Report(f);
+    Wiring.Watch(f, Opt("--watch"));
 }
 Console.WriteLine($"host: done after {frames} frames: server active={NetworkServer.active}, client active={NetworkClient.active}, " +
     $"connections={NetworkServer.connections.Count}, spawned={NetworkServer.spawned.Count + NetworkClient.spawned.Keys.Except(NetworkServer.spawned.Keys).Count()}");

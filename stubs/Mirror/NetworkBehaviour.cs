@@ -25,26 +25,26 @@ namespace Mirror
     public sealed partial class ReadOnlyAttribute : PropertyAttribute { }
     public sealed partial class ShowInInspectorAttribute : Attribute { }
 
-    /// <summary>[Server]/[ServerCallback]: runs only where the object is on the server ([Server] warns otherwise).</summary>
+    /// <summary>[Server]/[ServerCallback]: runs only where the object is on the server, or before it is spawned while the server is active ([Server] warns otherwise).</summary>
     [AttributeUsage(AttributeTargets.Method)]
     public partial class ServerAttribute : Attribute, IMessageGuard
     {
         public virtual bool Allows(Component target)
         {
-            bool ok = target is NetworkBehaviour nb ? nb.isServer : NetworkServer.active;
+            bool ok = target is NetworkBehaviour nb && nb.netId != 0 ? nb.isServer : NetworkServer.active;
             if (!ok && !(this is ServerCallbackAttribute)) Debug.LogWarning($"[Server] method called on {target.name} while the server is not active");
             return ok;
         }
     }
     public sealed partial class ServerCallbackAttribute : ServerAttribute { }
 
-    /// <summary>[Client]/[ClientCallback]: runs only where the object is on a client ([Client] warns otherwise).</summary>
+    /// <summary>[Client]/[ClientCallback]: runs only where the object is on a client, or before it is spawned while the client is active ([Client] warns otherwise).</summary>
     [AttributeUsage(AttributeTargets.Method)]
     public partial class ClientAttribute : Attribute, IMessageGuard
     {
         public virtual bool Allows(Component target)
         {
-            bool ok = target is NetworkBehaviour nb ? nb.isClient : NetworkClient.active;
+            bool ok = target is NetworkBehaviour nb && nb.netId != 0 ? nb.isClient : NetworkClient.active;
             if (!ok && !(this is ClientCallbackAttribute)) Debug.LogWarning($"[Client] method called on {target.name} while the client is not active");
             return ok;
         }

@@ -120,6 +120,7 @@ namespace Mirror
 
         private static void Show(NetworkIdentity identity, NetworkConnectionToClient conn)
         {
+            if (!Sees(identity, conn)) return;
             identity.observers[conn.connectionId] = conn;
             conn.Send(SpawnMessageFor(identity, conn));
         }
@@ -250,7 +251,7 @@ namespace Mirror
                     if (id != null) Unspawn(id.gameObject, !id.isSceneObject);
                 Transport.active?.ServerStop();
             }
-            active = false;
+            active = false; aoi?.ResetState();
             connections.Clear(); spawned.Clear(); handlers.Clear(); localQueue.Clear();
             localConnection = null;
             OnConnectedEvent = OnDisconnectedEvent = null;

@@ -65,7 +65,7 @@ namespace UnityEngine
             copy.transform.localPosition = source.transform.localPosition;
             copy.transform.localRotation = source.transform.localRotation;
             copy.transform.localScale = source.transform.localScale;
-            foreach (Component c in source.components.Where(c => !(c is Transform)))
+            foreach (Component c in source.components.Where(c => !ReferenceEquals(c, source.transform)))
                 map[c] = copy.Attach((Component)Activator.CreateInstance(c.GetType(), true));
             foreach (Transform child in source.transform.children.ToList())
                 ((GameObject)CopyTree(child.gameObject, map)).transform.SetParent(copy.transform, false);

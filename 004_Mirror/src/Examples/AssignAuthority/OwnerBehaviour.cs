@@ -133,7 +133,7 @@ namespace Mirror.Examples.AssignAuthority
         }
 
         [CallerCount(0)]
-        public unsafe override void OnValidate()
+        protected unsafe override void OnValidate()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;

@@ -18,7 +18,7 @@ namespace Mirror.Examples.Common.Controllers.Player
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 877054, XrefRangeEnd = 877059, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnValidate()
+        protected override unsafe void OnValidate()
         {
             // Rejects a wrapper with no native object before any native call is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -269,7 +269,7 @@ public class TankHealth : NetworkBehaviour
     private static readonly System.IntPtr NativeMethodInfoPtr_DeserializeSyncVars_Public_Virtual_Void_NetworkReader_Boolean_0;
     
     [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 876023, XrefRangeEnd = 876040, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnValidate()
+    protected override unsafe void OnValidate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);

@@ -1,0 +1,45 @@
+// 004's own classes that nothing in the tree defines: where a pocketed red ball comes back
+// (Billiards) and the predicted white ball that PlayerPredicted pushes (BilliardsPredicted).
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Mirror.Examples.Billiards
+{
+    /// <summary>A place on the table; a pocketed red ball is put back at the first one after respawnDelay seconds, at rest.</summary>
+    public class RedBallSpawnPoint : MonoBehaviour
+    {
+        static readonly List<RedBallSpawnPoint> points = new();
+        public float respawnDelay = 1;
+
+        void OnEnable() => points.Add(this);
+        void OnDisable() => points.Remove(this);
+
+        public static void StartRespawnRedBall(RedBall ball)
+        {
+            if (points.Count == 0) { Debug.LogWarning("No RedBallSpawnPoint in the scene: the red ball stays pocketed"); return; }
+            points[0].StartCoroutine(points[0].Respawn(ball));
+        }
+
+        IEnumerator Respawn(RedBall ball)
+        {
+            yield return new WaitForSeconds(respawnDelay);
+            if (ball == null) yield break;
+            if (ball.TryGetComponent(out Rigidbody body)) body.Sleep();
+            ball.transform.position = transform.position;
+        }
+    }
+}
+
+namespace Mirror.Examples.BilliardsPredicted
+{
+    /// <summary>The white ball: a shot is an impulse on its rigidbody.</summary>
+    public class WhiteBallPredicted : NetworkBehaviour
+    {
+        public Rigidbody rigidBody;
+
+        void Awake() { if (rigidBody == null) rigidBody = GetComponent<Rigidbody>(); }
+
+        public void ApplyForce(Vector3 force) => rigidBody.AddForce(force, ForceMode.Impulse);
+    }
+}
