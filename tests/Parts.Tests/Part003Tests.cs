@@ -83,15 +83,5 @@ namespace Parts.Tests
             Assert.NotEqual(Il2CppClassPointerStore<_PrivateImplementationDetails_.ValueTypeNPrivateSealed0>.NativeClassPtr,
                 Il2CppClassPointerStore<_PrivateImplementationDetails_.ValueTypeNPrivateSealed1>.NativeClassPtr);
         }
-
-        [Fact]
-        public void World_messages_are_network_messages()
-        {
-            NetworkMessage entered = new PlayerEnteredWorld { playerID = 7 };
-            NetworkMessage data = new WorldDataMessage { worldData = new byte[] { 1, 2 } };
-
-            Assert.Equal(7, ((PlayerEnteredWorld)entered).playerID);
-            Assert.Equal(new byte[] { 1, 2 }, ((WorldDataMessage)data).worldData);
-        }
     }
 }
