@@ -10,24 +10,29 @@ using System.Reflection;
 using Mirror;
 using UnityEngine;
 
-const string Usage = @"usage: Host [--manager Type] [--player Type,Type] [--scene Type,Type] [--host|--server|--client]
-            [--frames N] [--join F]... [--leave F]... [--stop F] [--input F:Key | F:Axis=Value | F:mouse=X,Y]...
+const string Usage = @"usage: Host [--manager Type] [--player Type,Type] [--scene Type,Type] [--host|--server|--client|--server --client]
+            [--realtime] [--frames N] [--join F]... [--leave F]... [--stop F] [--input F:Key | F:Axis=Value | F:mouse=X,Y]...
   Types are given by name or full name from the loaded parts; the player prefab always has a NetworkIdentity.
   --join F: a further client connects through the in-memory transport at frame F and asks for its player.
   --leave F: the oldest joined client leaves at frame F.  --stop F: stop everything at frame F.
-  --object Path[:Type,Type] (a named object; Player/Name is part of the player prefab)  --set Path.member=value
-  --click F:Path (press its button)  --send F:Path.Message[=Path|x,y,z] (an engine message; a trigger or collision with that object)
+  --server --client: a dedicated server and a separate client in this one process.  --realtime: each frame takes its real time.
+  --object Path[:Type,Type] (a named object; Player/Name is part of the player prefab, Prefabs/Name a further prefab)  --set Path.member=value
+  --click F:Path (press its button)  --send F:Path.Message[=Path|x,y,z] (an engine message; a trigger or collision with that object;
+            or Type.Method[=a,b] to call a static method of a part)
   --watch Path.member | scenes (printed when it changes)";
 
 var opts = new Dictionary<string, List<string>>();
-string mode = "host";
+var modes = new List<string>();
+bool realtime = false;
 for (int i = 0; i < args.Length; i++)
 {
     string a = args[i];
-    if (a is "--host" or "--server" or "--client") mode = a[2..];
+    if (a is "--host" or "--server" or "--client") modes.Add(a[2..]);
+    else if (a == "--realtime") realtime = true;
     else if (a.StartsWith("--") && i + 1 < args.Length) (opts.TryGetValue(a, out var l) ? l : opts[a] = new()).Add(args[++i]);
     else { Console.Error.WriteLine(Usage); return 2; }
 }
+string mode = modes.Contains("server") && modes.Contains("client") ? "server+client" : modes.LastOrDefault() ?? "host";
 List<string> Opt(string name) => opts.TryGetValue(name, out var l) ? l : new();
 IEnumerable<int> Frames(string name) => Opt(name).Select(int.Parse);
 
@@ -37,6 +42,13 @@ Type Find(string name) =>
     AppDomain.CurrentDomain.GetAssemblies().SelectMany(x => { try { return x.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
         .FirstOrDefault(t => (t.FullName == name || t.Name == name) && typeof(Component).IsAssignableFrom(t))
     ?? throw new ArgumentException($"no component type named {name}");
+// The engine runs the parts' load-time initializers (the generated readers' and writers' registration) before any scene loads.
+foreach (MethodInfo init in AppDomain.CurrentDomain.GetAssemblies().Where(x => !x.IsDynamic).SelectMany(x => { try { return x.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
+             .Select(t => t.GetMethod("InitReadWriters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.EmptyTypes)).Where(m => m != null))
+{
+    init.Invoke(null, null);
+    Console.WriteLine($"host: ran {init.DeclaringType.FullName}.InitReadWriters");
+}
 Type[] Types(string option) => Opt(option).SelectMany(s => s.Split(',', StringSplitOptions.RemoveEmptyEntries)).Select(Find).ToArray();
 
 // The scene: the manager's object, then one object per scene component; the player prefab outside the scene.
@@ -49,7 +61,7 @@ Wiring.Build(Opt("--object"), Opt("--set"), manager.playerPrefab, Find);
 Console.WriteLine($"host: {manager.GetType().Name} on \"{managerObject.name}\", player prefab [{string.Join(", ", manager.playerPrefab.GetComponents<Component>().Select(c => c.GetType().Name))}]");
 
 EngineHost.Step();
-if (mode == "host") manager.StartHost(); else if (mode == "server") manager.StartServer(); else manager.StartClient();
+if (mode == "host") manager.StartHost(); else if (mode == "server") manager.StartServer(); else if (mode == "client") manager.StartClient(); else { manager.StartServer(); manager.StartClient(); }
 Console.WriteLine($"host: started {mode}: server active={NetworkServer.active}, client active={NetworkClient.active}");
 
 var transport = Transport.active as MemoryTransport;
@@ -83,6 +95,7 @@ for (int f = 1; f <= frames; f++)
         if (manager.mode == NetworkManagerMode.Host) manager.StopHost(); else { manager.StopClient(); manager.StopServer(); }
     }
     Wiring.Frame(f, Opt("--click"), Opt("--send"));
+    if (realtime) System.Threading.Thread.Sleep(TimeSpan.FromSeconds(Time.deltaTime));
     EngineHost.Step();
     Report(f);
     Wiring.Watch(f, Opt("--watch"));
@@ -103,7 +116,7 @@ void Report(int f)
 {
     foreach (int id in NetworkServer.connections.Keys.Except(conns).ToList()) { conns.Add(id); Console.WriteLine($"frame {f}: server: connection {id} connected"); }
     foreach (int id in conns.Except(NetworkServer.connections.Keys).ToList()) { conns.Remove(id); Console.WriteLine($"frame {f}: server: connection {id} disconnected"); }
-    var now = NetworkServer.spawned.Concat(NetworkClient.spawned).GroupBy(kv => kv.Key).ToDictionary(g => g.Key, g => g.First().Value);
+    var now = NetworkServer.spawned.Concat(NetworkClient.spawned).Where(kv => kv.Value != null).GroupBy(kv => kv.Key).ToDictionary(g => g.Key, g => g.First().Value);
     foreach (var (netId, id) in now.Where(kv => !seen.ContainsKey(kv.Key)))
     {
         seen[netId] = id.name;

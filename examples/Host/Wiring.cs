@@ -18,7 +18,7 @@ static class Wiring
     static readonly Dictionary<string, GameObject> named = new();
 
     /// <summary>
-    /// --object Path[:Type,Type]: a scene object (or, under "Player/", a part of the player prefab), with components;
+    /// --object Path[:Type,Type]: a scene object (or, under "Player/", a part of the player prefab; under "Prefabs/", a further prefab), with components;
     /// then each --set Path.member=value; then the new scene objects wake, as a loaded scene's do after its values are set.
     /// </summary>
     public static void Build(IEnumerable<string> objects, IEnumerable<string> sets, GameObject prefab, Func<string, Type> find)
@@ -29,6 +29,7 @@ static class Wiring
         {
             string[] parts = spec.Split(':', 2);
             GameObject go = Lookup(parts[0]);
+            if (go == null && parts[0].StartsWith("Prefabs/")) named[parts[0]] = go = EngineHost.Prefab(parts[0][8..]);
             if (go == null)
             {
                 int slash = parts[0].LastIndexOf('/');
@@ -45,11 +46,14 @@ static class Wiring
         var hidden = new List<GameObject>();
         foreach (string spec in sets)
         {
-            Match m = Regex.Match(spec, @"^(.*)\.([A-Za-z_]\w*)=(.*)$");
-            GameObject go = Lookup(m.Groups[1].Value) ?? throw new ArgumentException($"--set {spec}: no object {m.Groups[1].Value}");
-            string member = m.Groups[2].Value, value = m.Groups[3].Value;
-            if (member == "active") { if (!bool.Parse(value)) hidden.Add(go); continue; }
-            Set(go, member, value);
+            Match m = Regex.Match(spec, @"^(.*?)((?:\.[A-Za-z_]\w*)+)=(.*)$");
+            string path = m.Groups[1].Value, value = m.Groups[3].Value;
+            string[] members = m.Groups[2].Value[1..].Split('.');
+            // Path.field.sub=value sets a member of a serialized struct or class field, as the inspector's nested fields do.
+            while (Lookup(path) == null && members.Length > 1) { path += "." + members[0]; members = members[1..]; }
+            GameObject go = Lookup(path) ?? throw new ArgumentException($"--set {spec}: no object {path}");
+            if (members is ["active"]) { if (!bool.Parse(value)) hidden.Add(go); continue; }
+            Set(go, members, value);
         }
         foreach (GameObject go in woken) go.SetActive(!hidden.Contains(go));
         foreach (GameObject go in hidden) go.SetActive(false);
@@ -68,19 +72,39 @@ static class Wiring
         foreach (string spec in sends.Where(s => s.StartsWith(frame + ":")))
         {
             Match m = Regex.Match(spec[(spec.IndexOf(':') + 1)..], @"^(.*)\.([A-Za-z_]\w*)(?:=(.*))?$");
-            GameObject go = Lookup(m.Groups[1].Value) ?? throw new ArgumentException($"--send {spec}: no object {m.Groups[1].Value}");
             string message = m.Groups[2].Value;
+            GameObject go = Lookup(m.Groups[1].Value);
+            if (go == null && CallStatic(frame, m.Groups[1].Value, message, m.Groups[3].Success ? m.Groups[3].Value : null)) continue;
+            if (go == null) throw new ArgumentException($"--send {spec}: no object {m.Groups[1].Value}");
             object[] args = new object[0];
             if (m.Groups[3].Success)
             {
                 string arg = m.Groups[3].Value;
                 GameObject other = Lookup(arg);
                 Collider c = other?.GetComponent<Collider>();
-                args = new object[] { other == null ? Convert(arg, typeof(Vector3)) : message.StartsWith("OnCollision") ? new Collision(c) : c };
+                args = new object[] { other == null ? Convert(arg, typeof(Vector3)) : message.EndsWith("2D") ? new Collision2D(other.GetComponent<Collider2D>())
+                    : message.StartsWith("OnCollision") ? new Collision(c) : c };
             }
             Console.WriteLine($"frame {frame}: {message} to {go.name}");
             foreach (Component c in go.GetComponents<Component>()) EngineHost.Send(c, message, args);
         }
+    }
+
+    /// <summary>Type.Method[=a,b]: a static method of a part, called with the values given (objects by path, a scene by name or "active").</summary>
+    static bool CallStatic(int frame, string typeName, string method, string values)
+    {
+        MethodInfo m = AppDomain.CurrentDomain.GetAssemblies().Where(x => !x.IsDynamic)
+            .SelectMany(x => { try { return x.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
+            .Where(t => t.FullName == typeName || t.Name == typeName).SelectMany(t => t.GetMethods(Members)).FirstOrDefault(x => x.Name == method && x.IsStatic);
+        if (m == null) return false;
+        ParameterInfo[] ps = m.GetParameters();
+        string[] given = ps.Length == 1 ? new[] { values } : values?.Split(',') ?? new string[0];
+        object[] args = ps.Select((p, i) => p.ParameterType == typeof(UnityEngine.SceneManagement.Scene)
+            ? given[i] == "active" ? UnityEngine.SceneManagement.SceneManager.GetActiveScene() : UnityEngine.SceneManagement.SceneManager.GetSceneByName(given[i])
+            : Convert(given[i], p.ParameterType)).ToArray();
+        Console.WriteLine($"frame {frame}: {m.DeclaringType.Name}.{method}({values})");
+        m.Invoke(null, args);
+        return true;
     }
 
     static readonly Dictionary<string, string> watched = new();
@@ -112,15 +136,29 @@ static class Wiring
         : path.StartsWith("Player/") ? named["Player"].transform.Find(path[7..])?.gameObject
         : GameObject.Find(path);
 
-    static void Set(GameObject go, string member, string value)
+    static void Set(GameObject go, string[] members, string value)
     {
         foreach (object target in go.GetComponents<Component>().Cast<object>().Append(go))
+            if (Set(target, members, value)) return;
+        throw new ArgumentException($"--set: {go.name} has no member {string.Join(".", members)}");
+    }
+
+    /// <summary>Sets the member (a field's member for a longer path; a struct is copied out, changed and written back).</summary>
+    static bool Set(object target, string[] members, string value)
+    {
+        Type type = target.GetType();
+        string member = members[0];
+        if (type.GetField(member, Members) is FieldInfo f)
         {
-            Type type = target.GetType();
-            if (type.GetField(member, Members) is FieldInfo f) { f.SetValue(f.IsStatic ? null : target, Convert(value, f.FieldType)); return; }
-            if (type.GetProperty(member, Members) is PropertyInfo p && p.CanWrite) { p.SetValue(target, Convert(value, p.PropertyType)); return; }
+            object owner = f.IsStatic ? null : target;
+            if (members.Length == 1) { f.SetValue(owner, Convert(value, f.FieldType)); return true; }
+            object inner = f.GetValue(owner) ?? Activator.CreateInstance(f.FieldType);
+            if (!Set(inner, members[1..], value)) return false;
+            f.SetValue(owner, inner);
+            return true;
         }
-        throw new ArgumentException($"--set: {go.name} has no member {member}");
+        if (members.Length == 1 && type.GetProperty(member, Members) is PropertyInfo p && p.CanWrite) { p.SetValue(target, Convert(value, p.PropertyType)); return true; }
+        return false;
     }
 
     /// <summary>Text, numbers, enums, vectors as x,y,z; objects and components by path; arrays and lists comma-separated.</summary>

@@ -5,6 +5,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using Il2CppInterop.Runtime.StandIn;
+using static Il2CppInterop.Runtime.StandIn.NativeRuntime;
 using Mirror.Examples.AssignAuthority;
 using Mirror.Examples.Basic;
 using Mirror.Examples.BenchmarkIdle;
@@ -26,6 +27,12 @@ namespace Part004.Tests
             typeof(RedBallPredicted), typeof(PlayerControllerScript), typeof(TankHealth), typeof(PlayerControllerUnreliable),
             typeof(PlayerControllerReliable), typeof(PlayerControllerHybrid), typeof(PlayerControllerRBUnreliable),
             typeof(PerlinNoise), typeof(Hex2DPlayer),
+            typeof(Mirror.Examples.MultipleAdditiveScenes.MultiSceneNetManager), typeof(Mirror.Examples.MultipleAdditiveScenes.PhysicsCollision),
+            typeof(Mirror.Examples.MultipleMatch.PlayerGUI), typeof(Mirror.Examples.NetworkRoom.NetworkRoomPlayerExt),
+            typeof(Mirror.Examples.NetworkRoom.PlayerScore),
+            typeof(Mirror.Examples.PredictionBenchmark.PlayerForce), typeof(Mirror.Examples.SnapshotInterpolationDemo.ServerCube),
+            typeof(Mirror.Examples.SyncDir.Player), typeof(Mirror.Examples.TanksHybrid.Tank),
+            typeof(Mirror.Examples.TopDownShooter.EnemyTopDown), typeof(Mirror.Examples.TopDownShooter.RespawnPortal),
         };
 
         static readonly string[] Messages = { "_ctor", "Awake", "OnEnable", "Start", "Update", "FixedUpdate", "LateUpdate", "OnGUI" };
@@ -59,6 +66,43 @@ namespace Part004.Tests
                 checkedViews++;
             }
             Assert.True(checkedViews > 0 || !type.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly).Any(p => p.CanWrite), type.Name);
+        }
+
+        static IntPtr Handle(Type t, string name) =>
+            (IntPtr)t.GetFields(BindingFlags.Static | BindingFlags.NonPublic).First(f => f.Name.StartsWith(name)).GetValue(null);
+
+        static bool Reached(Type t, string handle, IntPtr instance) => NativeRuntime.Invocations.Any(i => i.Method == Handle(t, handle) && i.Instance == instance);
+
+        [Fact]
+        public void Static_wrappers_and_the_generated_readers_writers_reach_their_native_methods()
+        {
+            EngineHost.Reset();
+            var reward = new GameObject("Reward").AddComponent<Mirror.Examples.NetworkRoom.Reward>();
+            Assert.True(Reached(reward.GetType(), "NativeMethodInfoPtr_Constructor", reward.Pointer));
+            EngineHost.Send(reward, "OnTriggerEnter", new GameObject("Box").AddComponent<BoxCollider>());
+            Assert.True(Reached(reward.GetType(), "NativeMethodInfoPtr_OnTriggerEnter", reward.Pointer));
+
+            Type spawner = typeof(Mirror.Examples.NetworkRoom.Spawner);
+            Mirror.Examples.NetworkRoom.Spawner.ClearPool();
+            Mirror.Examples.NetworkRoom.Spawner.SpawnReward();
+            Assert.True(Reached(spawner, "NativeMethodInfoPtr_ClearPool", IntPtr.Zero) && Reached(spawner, "NativeMethodInfoPtr_SpawnReward", IntPtr.Zero));
+
+            Assert.Equal(default, PeldaRia.NetcodeBenchmark.SinRandomMoveWrapper.CreateDefault());
+            Assert.True(Reached(typeof(PeldaRia.NetcodeBenchmark.SinRandomMoveWrapper), "NativeMethodInfoPtr_CreateDefault", IntPtr.Zero));
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(PeldaRia.NetcodeBenchmark.RandomVector3).TypeHandle);
+            Assert.NotEqual(IntPtr.Zero, Handle(typeof(PeldaRia.NetcodeBenchmark.RandomVector3), "NativeMethodInfoPtr_Get"));
+            var snap = new Mirror.Examples.SnapshotInterpolationDemo.Snapshot3D { position = new Vector3(1, 2, 3) };
+            Assert.Equal(new Vector3(1, 2, 3), snap.position);
+
+            Type code = typeof(Mirror.GeneratedNetworkCode);
+            Mirror.GeneratedNetworkCode.InitReadWriters();
+            Assert.True(Reached(code, "NativeMethodInfoPtr_InitReadWriters", IntPtr.Zero));
+            var reader = new Mirror.NetworkReader(new byte[0]);
+            DeclareParameterCount(Handle(code, "NativeMethodInfoPtr__Read_Mirror_TimeSnapshotMessage"), 1);
+            Assert.Equal(default, Mirror.GeneratedNetworkCode._Read_Mirror_TimeSnapshotMessage(reader));
+            Invocation read = NativeRuntime.Invocations.Last();
+            Assert.Equal(Handle(code, "NativeMethodInfoPtr__Read_Mirror_TimeSnapshotMessage"), read.Method);
+            Assert.Equal(reader.Pointer, read.Args[0]);
         }
 
         static object Sample(Type t, int i) =>

@@ -43,12 +43,14 @@ namespace Mirror.Examples
             GameObject result = pool.Get();
             result.transform.position = position;
             result.transform.rotation = rotation;
+            result.SetActive(true);
             return result;
         }
 
         // return a copy to the pool
         public void Return(GameObject spawned)
         {
+            spawned.SetActive(false);
             pool.Return(spawned);
         }
     }

@@ -38,7 +38,7 @@ namespace Mirror.Examples.MultipleAdditiveScenes
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 884128, XrefRangeEnd = 884137, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void OnValidate()
+        protected override unsafe void OnValidate()
         {
             // Throws on a disposed or null wrapper before any native call is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -67,14 +67,13 @@ namespace Mirror.Examples.MultipleAdditiveScenes
 
         void HandleTurning()
         {
-            horizontal += Input.GetAxis("Horizontal");
             // With the default values the lerp factor is 54000 * deltaTime, which is above 1 at
-            // any normal frame rate, so the axis sum resets to 0 each frame and only this frame's
-            // input counts.
+            // any normal frame rate, so the last frame's sum decays to 0 and this frame's input counts.
             horizontal = Mathf.Lerp(horizontal, 0f, maxTurnSpeed * turnDelta * Time.deltaTime);
+            horizontal += Input.GetAxis("Horizontal");
 
-            vertical += Input.GetAxis("Vertical");
             vertical = Mathf.Lerp(vertical, 0f, maxTurnSpeed * turnDelta * Time.deltaTime);
+            vertical += Input.GetAxis("Vertical");
 
             float h = Mathf.Abs(horizontal);
             float v = Mathf.Abs(vertical);
@@ -126,7 +125,7 @@ namespace Mirror.Examples.MultipleAdditiveScenes
             // direction.y is always 0, so the vertical part comes only from jumpSpeed. Example:
             // jumpSpeed 5 gives y = 500, moving 5 units per second.
             Vector3 move = new Vector3Int(velocity.x, Mathf.RoundToInt(jumpSpeed * 100), velocity.z);
-            characterController.Move(move * Time.deltaTime);
+            characterController.Move(move * 0.01f * Time.deltaTime);
 
             // LookRotation of a zero vector is undefined, so rotation is left as it is when there
             // is no input.

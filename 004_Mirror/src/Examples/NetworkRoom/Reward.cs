@@ -76,7 +76,7 @@ public class Reward : NetworkBehaviour
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879975, XrefRangeEnd = 879990, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnValidate()
+    protected override unsafe void OnValidate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;

@@ -6,7 +6,7 @@ namespace PeldaRia.NetcodeBenchmark;
 
 [Serializable]
 [StructLayout(LayoutKind.Explicit)]
-public struct SinRandomMoveWrapper
+public partial struct SinRandomMoveWrapper
 {
 	private static readonly IntPtr NativeFieldInfoPtr__minSpeed;
 

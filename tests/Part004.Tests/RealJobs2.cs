@@ -1,0 +1,286 @@
+// One test per REAL job of 004's second half, run through the parts' own code on the engine stand-in
+// and the networking replacement, as examples/Host runs them.
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using Il2CppInterop.Runtime.StandIn;
+using Mirror;
+using Mirror.Examples;
+using Mirror.Examples.Common;
+using Mirror.Examples.MultipleMatch;
+using Mirror.Examples.PickupsDropsChilds;
+using Mirror.Examples.TopDownShooter;
+using PeldaRia.MirrorBenchmark;
+using PeldaRia.NetcodeBenchmark;
+using PeldaRia.SimulationTimer;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Xunit;
+using MAS = Mirror.Examples.MultipleAdditiveScenes;
+
+namespace Part004.Tests
+{
+    public class RealJobs2
+    {
+        static readonly Type Spawner = typeof(MAS.Spawner);
+        static object CallSpawner(string name, params object[] args) =>
+            Spawner.GetMethod(name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, args);
+
+        static T Scene<T>(string name, params Type[] more) where T : Component
+        {
+            var go = new GameObject(name, more.Append(typeof(T)).ToArray());
+            return go.GetComponent<T>();
+        }
+
+        [Fact]
+        public void MultipleAdditiveScenes_reward_claim_recolours_the_player_and_the_reward_is_gone()
+        {
+            World.Host<NetworkManager>(typeof(BoxCollider), typeof(MAS.Player));
+            MAS.Reward reward = Scene<MAS.Reward>("Reward", typeof(NetworkIdentity), typeof(BoxCollider), typeof(RandomColor));
+            reward.randomColor = reward.GetComponent<RandomColor>();
+            var other = new GameObject("Wall", typeof(BoxCollider));
+            NetworkServer.Spawn(reward.gameObject);
+            EngineHost.Send(reward, "OnTriggerEnter", other.GetComponent<Collider>());
+            Assert.True(reward != null);
+            EngineHost.Send(reward, "OnTriggerEnter", NetworkClient.localPlayer.GetComponent<Collider>());
+            Assert.Contains(NativeRuntime.Invocations, i => i.Instance == reward.randomColor.Pointer);
+            Assert.True(reward == null);
+        }
+
+        [Fact]
+        public void MultipleAdditiveScenes_reward_pool_spawns_after_the_delay_and_reuses_pooled_rewards()
+        {
+            NetworkManager m = World.Start<NetworkManager>();
+            GameObject prefab = EngineHost.Prefab("Reward", typeof(NetworkIdentity), typeof(BoxCollider), typeof(RandomColor), typeof(MAS.Reward));
+            m.StartServer();
+            m.StartClient();
+            EngineHost.Step(2);
+            CallSpawner("InitializePool", prefab, (byte)2);
+            CallSpawner("InitialSpawn", SceneManager.GetActiveScene());
+            Assert.Equal(2, MAS.Spawner.counter);
+            var clock = Stopwatch.StartNew();
+            while (NetworkServer.spawned.Count < 3 && clock.ElapsedMilliseconds < 5000) { System.Threading.Thread.Sleep(20); EngineHost.Step(); }
+            EngineHost.Step(2);
+            Assert.Equal(2, NetworkServer.spawned.Values.Count(i => i.name.StartsWith("Reward")));
+            NetworkIdentity[] copies = NetworkClient.spawned.Values.Where(i => i.name.StartsWith("Reward")).ToArray();
+            Assert.Equal(2, copies.Length);
+            Assert.Contains(copies, i => i.name is "Reward 01" or "Reward 02");
+            Assert.All(copies, i => Assert.True(i.gameObject.activeSelf && !i.isServer));
+        }
+
+        [Fact]
+        public void MultipleAdditiveScenes_owner_moves_by_input_at_its_speed()
+        {
+            NetworkManager m = World.Start<NetworkManager>(typeof(CharacterController), typeof(MAS.PlayerController));
+            m.playerPrefab.GetComponent<MAS.PlayerController>().characterController = m.playerPrefab.GetComponent<CharacterController>();
+            m.StartHost();
+            EngineHost.Step();
+            Input.SetAxis("Vertical", 1);
+            EngineHost.Step(5);
+            Assert.Equal(0.1f, NetworkClient.localPlayer.transform.position.z, 3);
+        }
+
+        [Fact]
+        public void MatchNetworkManager_shows_the_canvas_defers_the_disconnect_and_resets_on_stop_and_rows_show_their_match()
+        {
+            MatchNetworkManager m = World.Start<MatchNetworkManager>();
+            CanvasController canvas = Scene<CanvasController>("Canvas");
+            m.canvas = canvas.gameObject; m.canvasController = canvas;
+            canvas.gameObject.SetActive(false);
+            EngineHost.Send(m, "Awake");
+            Assert.True(canvas.gameObject.activeSelf);
+            var row = new GameObject("Row", typeof(Toggle));
+            row.SetActive(false);
+            MatchGUI gui = row.AddComponent<MatchGUI>();
+            gui.canvasController = canvas; gui.toggleButton = row.GetComponent<Toggle>();
+            gui.matchName = new GameObject("N", typeof(Text)).GetComponent<Text>();
+            gui.playerCount = new GameObject("C", typeof(Text)).GetComponent<Text>();
+            row.SetActive(true);
+            Assert.Equal(new[] { gui.toggleButton }, canvas.toggles);
+            var id = Guid.NewGuid();
+            gui.SetMatchInfo(new MatchInfo { matchId = id, players = 3, maxPlayers = 8 });
+            Assert.Equal(("Match " + id, "3/8", id), (gui.matchName.text, gui.playerCount.text, gui.GetMatchId()));
+
+            m.StartHost();
+            EngineHost.Step();
+            Assert.True(canvas.inRoom);
+            Assert.False(canvas.showCanvas);
+            MemoryTransport.Peer peer = World.Join();
+            NetworkIdentity player = NetworkServer.connections[peer.connectionId].identity;
+            peer.Leave();
+            EngineHost.Step();
+            Assert.True(player == null);
+            m.StopHost();
+            Assert.False(canvas.gameObject.activeSelf);
+            Assert.Empty(canvas.toggles);
+        }
+
+        [Fact]
+        public void NetworkRoom_player_moves_only_for_its_owner_along_the_camera()
+        {
+            NetworkManager m = World.Start<NetworkManager>(typeof(CharacterController), typeof(Mirror.Examples.NetworkRoom.PlayerController));
+            m.playerPrefab.GetComponent<Mirror.Examples.NetworkRoom.PlayerController>().characterController = m.playerPrefab.GetComponent<CharacterController>();
+            new GameObject("Camera", typeof(Camera));
+            m.StartHost();
+            EngineHost.Step();
+            MemoryTransport.Peer peer = World.Join();
+            Transform mine = NetworkClient.localPlayer.transform, theirs = NetworkServer.connections[peer.connectionId].identity.transform;
+            float z = mine.position.z;
+            EngineHost.Step();
+            Assert.Equal(3.5f * 2.8284f * Time.deltaTime, mine.position.z - z, 3);
+            Assert.Equal(Vector3.zero, theirs.position);
+        }
+
+        [Fact]
+        public void Pong_serves_right_and_bounces_off_a_racket_by_hit_factor()
+        {
+            World.Host<NetworkManager>();
+            var ball = Scene<Mirror.Examples.Pong.Ball>("Ball", typeof(NetworkIdentity), typeof(Rigidbody2D));
+            ball.rigidbody2d = ball.GetComponent<Rigidbody2D>();
+            NetworkServer.Spawn(ball.gameObject);
+            Assert.Equal(new Vector2(30, 0), ball.rigidbody2d.velocity);
+            var racket = new GameObject("Racket", typeof(BoxCollider2D), typeof(Mirror.Examples.Pong.Racket));
+            racket.GetComponent<BoxCollider2D>().size = new Vector2(1, 4);
+            racket.transform.position = new Vector3(2, -1, 0);
+            EngineHost.Send(ball, "OnCollisionEnter2D", new Collision2D(racket.GetComponent<Collider2D>()));
+            Vector2 expected = new Vector2(-1, 0.25f).normalized * 30;
+            Assert.Equal(expected.x, ball.rigidbody2d.velocity.x, 3);
+            Assert.Equal(expected.y, ball.rigidbody2d.velocity.y, 3);
+            var wall = new GameObject("Wall", typeof(BoxCollider2D));
+            EngineHost.Send(ball, "OnCollisionEnter2D", new Collision2D(wall.GetComponent<Collider2D>()));
+            Assert.Equal(expected.x, ball.rigidbody2d.velocity.x, 3);
+        }
+
+        [Fact]
+        public void RandomForce_pushes_every_interval_and_RigidbodyPhysics_pushes_on_the_server()
+        {
+            World.Host<NetworkManager>();
+            var box = new GameObject("Box", typeof(NetworkIdentity), typeof(Rigidbody), typeof(PredictedRigidbody));
+            box.SetActive(false);
+            var force = box.AddComponent<Mirror.Examples.PredictionBenchmark.RandomForce>();
+            force.prediction = box.GetComponent<PredictedRigidbody>();
+            force.interval = 0.04f;
+            box.SetActive(true);
+            NetworkServer.Spawn(box);
+            Assert.Equal(Vector3.zero, force.prediction.rb.linearVelocity);
+            EngineHost.Step(3);
+            Assert.NotEqual(Vector3.zero, force.prediction.rb.linearVelocity);
+            Assert.True(force.prediction.rb.linearVelocity.magnitude <= 1.25f * 1.74f * Time.fixedDeltaTime);
+
+            var add = Scene<Mirror.Examples.RigidbodyPhysics.AddForce>("Phys", typeof(NetworkIdentity), typeof(Rigidbody));
+            add.rigidbody3d = add.GetComponent<Rigidbody>();
+            EngineHost.Step();
+            Assert.Equal(Vector3.zero, add.rigidbody3d.linearVelocity);
+            NetworkServer.Spawn(add.gameObject);
+            EngineHost.Step();
+            Assert.NotEqual(Vector3.zero, add.rigidbody3d.linearVelocity);
+        }
+
+        [Fact]
+        public void TankTheftAuto_destroys_the_leavers_object()
+        {
+            World.Host<Mirror.Examples.TankTheftAuto.AuthorityNetworkManager>();
+            MemoryTransport.Peer peer = World.Join();
+            NetworkIdentity player = NetworkServer.connections[peer.connectionId].identity;
+            peer.Leave();
+            EngineHost.Step();
+            Assert.True(player == null);
+        }
+
+        [Fact]
+        public void TanksHybrid_projectile_is_pushed_and_destroyed_after_its_time()
+        {
+            World.Host<NetworkManager>();
+            var shell = Scene<Mirror.Examples.TanksHybrid.Projectile>("Shell", typeof(NetworkIdentity), typeof(Rigidbody));
+            shell.rigidBody = shell.GetComponent<Rigidbody>();
+            shell.destroyAfter = 0.06f;
+            NetworkServer.Spawn(shell.gameObject);
+            Assert.Equal(new Vector3(0, 0, 20), shell.rigidBody.linearVelocity);
+            EngineHost.Step(2);
+            Assert.True(shell != null);
+            EngineHost.Step(2);
+            Assert.True(shell == null);
+        }
+
+        [Fact]
+        public void PrefabPool_spawns_from_the_pool_and_unspawns_back()
+        {
+            NetworkManager m = World.Start<NetworkManager>();
+            PrefabPool pool = Scene<PrefabPool>("Pool");
+            pool.prefab = m.playerPrefab;
+            m.StartServer();
+            m.StartClient();
+            EngineHost.Step(3);
+            NetworkIdentity server = NetworkServer.connections.Values.Single().identity;
+            GameObject copy = NetworkClient.spawned[server.netId].gameObject;
+            Assert.NotSame(server.gameObject, copy);
+            Assert.True(copy.activeSelf);
+            NetworkServer.Destroy(server.gameObject);
+            EngineHost.Step();
+            Assert.True(copy != null);
+            Assert.False(copy.activeSelf);
+            Assert.Same(copy, pool.Get(Vector3.one, Quaternion.identity));
+            Assert.Equal(Vector3.one, copy.transform.position);
+        }
+
+        [Fact]
+        public void PeldaRia_movers_move_and_the_timer_runs_and_expires()
+        {
+            World.Host<NetworkManager>();
+            var config = new BehaviourConfig { amount = 1, MoveYFixPoint = 5, maxRadius = 2, minRadius = 1, speed = 20 };
+            var y = Scene<SineMoveYBehaviour>("Y", typeof(NetworkIdentity));
+            var r = Scene<SineMoveRandomBehaviour>("R", typeof(NetworkIdentity));
+            var w = Scene<WanderMoveBehaviour>("W", typeof(NetworkIdentity));
+            y._config = config; r._config = config;
+            FieldInfo wc = typeof(WanderMoveBehaviour).GetField("_config", BindingFlags.Instance | BindingFlags.NonPublic), ww = typeof(WanderMoveBehaviour).GetField("_wrapper", BindingFlags.Instance | BindingFlags.NonPublic);
+            wc.SetValue(w, config);
+            foreach (Component c in new Component[] { y, r, w }) NetworkServer.Spawn(c.gameObject);
+            Assert.Equal(1 + (int)(0 * r.netId), r._wrapper.Count);
+            EngineHost.Step();
+            Assert.Equal(5 + Mathf.Sin(Time.fixedTime * 20) * 2, y.transform.position.y, 3);
+            Assert.InRange(r.transform.position.x, -2, 2);
+            var wander = (WanderMoveWrapper)ww.GetValue(w);
+            Assert.Equal(20 * Time.fixedDeltaTime, wander.Position.magnitude, 3);
+            Assert.InRange(wander.Target.magnitude, 1, 2);
+
+            SimulationTimer timer = SimulationTimer.CreateFromSeconds(0.05f);
+            Assert.True(timer.IsRunning);
+            Assert.Equal(0.05f, timer.RemainingSeconds, 2);
+            EngineHost.Step(3);
+            Assert.True(timer.IsExpired() && timer.IsExpiredOrNotRunning());
+            Assert.True(SimulationTimer.None.IsExpiredOrNotRunning());
+        }
+
+        [Fact]
+        public void PickupsDropsChilds_hooks_hold_the_new_item_and_drop_the_old()
+        {
+            World.Host<NetworkManager>();
+            GameObject ball = EngineHost.Prefab("Ball"), box = EngineHost.Prefab("Box");
+            var holder = Scene<SceneObject>("Holder", typeof(NetworkIdentity));
+            holder.ballPrefab = ball; holder.boxPrefab = box;
+            NetworkServer.Spawn(holder.gameObject);
+            holder.equippedItem = EquippedItem.ball;
+            EngineHost.Step();
+            GameObject held = holder.equippedObject;
+            Assert.Equal(("Ball(Clone)", holder.transform), (held.name, held.transform.parent));
+            holder.equippedItem = EquippedItem.box;
+            EngineHost.Step();
+            Assert.True(held == null);
+            Assert.Equal("Box(Clone)", holder.equippedObject.name);
+        }
+
+        [Fact]
+        public void TopDownShooter_enemy_holds_its_canvas_reference()
+        {
+            EngineHost.Reset();
+            var canvas = Scene<CanvasTopDown>("Canvas");
+            var enemy = Scene<EnemyTopDown>("Enemy");
+            enemy.canvasTopDown = canvas;
+            Assert.Same(canvas, enemy.canvasTopDown);
+            enemy.canvasTopDown = null;
+            Assert.Null(enemy.canvasTopDown);
+        }
+    }
+}
