@@ -39,12 +39,10 @@ IEnumerable<int> Frames(string name) => Opt(name).Select(int.Parse);
 foreach (string dll in Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
     try { Assembly.LoadFrom(dll); } catch (BadImageFormatException) { }
 Type Find(string name) =>
-    AppDomain.CurrentDomain.GetAssemblies().SelectMany(x => { try { return x.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
-        .FirstOrDefault(t => (t.FullName == name || t.Name == name) && typeof(Component).IsAssignableFrom(t))
+    Wiring.LoadedTypes().FirstOrDefault(t => (t.FullName == name || t.Name == name) && typeof(Component).IsAssignableFrom(t))
     ?? throw new ArgumentException($"no component type named {name}");
 // The engine runs the parts' load-time initializers (the generated readers' and writers' registration) before any scene loads.
-foreach (MethodInfo init in AppDomain.CurrentDomain.GetAssemblies().Where(x => !x.IsDynamic).SelectMany(x => { try { return x.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
-             .Select(t => t.GetMethod("InitReadWriters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.EmptyTypes)).Where(m => m != null))
+foreach (MethodInfo init in Wiring.LoadedTypes().Select(t => t.GetMethod("InitReadWriters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.EmptyTypes)).Where(m => m != null))
 {
     init.Invoke(null, null);
     Console.WriteLine($"host: ran {init.DeclaringType.FullName}.InitReadWriters");

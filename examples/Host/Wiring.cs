@@ -90,11 +90,14 @@ static class Wiring
         }
     }
 
+    /// <summary>Every type the loaded assemblies hold that can be loaded.</summary>
+    public static IEnumerable<Type> LoadedTypes() => AppDomain.CurrentDomain.GetAssemblies().Where(x => !x.IsDynamic)
+        .SelectMany(x => { try { return x.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } });
+
     /// <summary>Type.Method[=a,b]: a static method of a part, called with the values given (objects by path, a scene by name or "active").</summary>
     static bool CallStatic(int frame, string typeName, string method, string values)
     {
-        MethodInfo m = AppDomain.CurrentDomain.GetAssemblies().Where(x => !x.IsDynamic)
-            .SelectMany(x => { try { return x.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
+        MethodInfo m = LoadedTypes()
             .Where(t => t.FullName == typeName || t.Name == typeName).SelectMany(t => t.GetMethods(Members)).FirstOrDefault(x => x.Name == method && x.IsStatic);
         if (m == null) return false;
         ParameterInfo[] ps = m.GetParameters();

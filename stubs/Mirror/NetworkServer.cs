@@ -1,6 +1,7 @@
 // Replacement for the core networking library (Mirror), written from the callers in 001-005; no
 // registry serves the library. The server: connections, message handlers, spawned objects, players,
-// commands, and the synced state it sends each frame. Every ready connection observes every object.
+// commands, and the synced state it sends each frame. Every ready connection observes every object
+// the interest management (Part002.cs), if there is one, lets it see.
 using System;
 using System.Collections.Generic;
 using System.Linq;
