@@ -241,14 +241,27 @@ namespace MirrorMe.Tests
 			Assert.False(p.myTimer.Enabled);
 			Select(form, "Docs");
 			Call(form, "btnEnableMirror_Click");
+			Select(form, "Docs");
+			Call(form, "btnEnableMirror_Click");
 			Assert.Equal(new object[] { true, 900000, "Auto: Enabled" }, new object[] { p.myTimer.Enabled, p.myTimer.Interval, p.status });
 			Tick(p);
+			// Enabled twice, the mirror still syncs once a tick.
 			Assert.Equal(new[] { "Proj (1)" }, Directory.GetDirectories(Dest).Select(Path.GetFileName));
 			Assert.Equal("Auto: Enabled", p.status);
 			Select(form, "Docs");
 			Call(form, "btnDisableMirror_Click");
 			Assert.Equal("Auto: Disabled", p.status);
 			Assert.False(p.myTimer.Enabled);
+
+			// Editing an enabled mirror leaves it disabled, and its timer no longer syncs.
+			Select(form, "Docs");
+			Call(form, "btnEnableMirror_Click");
+			Select(form, "Docs");
+			Call(form, "btnEditMirror_Click");
+			Call(form, "btnOK_Click");
+			Tick(p);
+			Assert.Equal(new object[] { false, false, "Auto: Disabled" }, new object[] { p.enabled, p.myTimer.Enabled, p.status });
+			Assert.Single(Directory.GetDirectories(Dest));
 		}
 
 		[Fact]

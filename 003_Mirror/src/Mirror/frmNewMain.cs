@@ -1121,9 +1121,9 @@ namespace Mirror
 					if (profiles.Contains(filename))
 					{
 						MirrorProfile p = (MirrorProfile)profiles[filename];
-						// Enabling applies only to automatic profiles (syncMethod 1). A manual
-						// profile is left unchanged, and no message is shown.
-						if (p.syncMethod == 1)
+						// Enabling applies only to automatic profiles (syncMethod 1) that are not
+						// enabled yet, so one timer runs. Otherwise no message is shown.
+						if (p.syncMethod == 1 && !p.enabled)
 						{
 							p.EnableMirror();
 						}
@@ -1467,6 +1467,12 @@ namespace Mirror
 				}
 				
 				//sync method
+				// An edited enabled profile is disabled first, under its old settings, so its
+				// timer stops.
+				if (profile.enabled == true)
+				{
+					profile.DisableMirror();
+				}
 				if (rbtnSyncModeMan.Checked == true)
 				{
 					profile.syncMethod = 0;
