@@ -307,6 +307,9 @@ public class GameJobs
         Assert.Equal(new Vector2(640, 460), glass.Position);
         Assert.Equal(740, glass.Node[0].Position.X, 2);
         Assert.Equal(460, glass.Node[0].Position.Y, 2);
+        // At rotation 0 the glass reflects start and answer across a vertical line: it stands upright.
+        var art = p.Get<Microsoft.Xna.Framework.Graphics.Texture2D>("image_glass");
+        Assert.True(art.Height > art.Width);
         Assert.Equal(new Vector2(740, 390), p.Pointer.Position);
     }
 }

@@ -14,7 +14,7 @@ Directory.CreateDirectory(outDir);
 // ---- art: (name, width, height, shape, colour, alpha) ----
 Png("loading", Rect(96, 8, 0xC0C0C0, 1));
 Png("node", Disc(24, 0xFFFFFF, 1));
-Png("glass", Rect(96, 6, 0xFFFFFF, 1));
+Png("glass", Rect(6, 96, 0xFFFFFF, 1));
 Png("planet", Disc(14, 0xFFFFFF, 1));
 Png("planet_locked", Ring(14, 2, 0x808080, 1));
 Png("lock", Ring(14, 3, 0x909090, 1));
