@@ -50,12 +50,14 @@ foreach (MethodInfo init in Wiring.LoadedTypes().Select(t => t.GetMethod("InitRe
 Type[] Types(string option) => Opt(option).SelectMany(s => s.Split(',', StringSplitOptions.RemoveEmptyEntries)).Select(Find).ToArray();
 
 // The scene: the manager's object, then one object per scene component; the player prefab outside the scene.
-var managerObject = new GameObject("NetworkManager");
-var manager = (NetworkManager)managerObject.AddComponent(Find(Opt("--manager").LastOrDefault() ?? "Mirror.NetworkManager"));
-foreach (Type t in Types("--scene")) new GameObject(t.Name).AddComponent(t);
+// As in a loaded scene, they wake once the scene's values are set.
+GameObject Sleeping(string name, Type type) { var go = new GameObject(name); go.SetActive(false); go.AddComponent(type); return go; }
+GameObject managerObject = Sleeping("NetworkManager", Find(Opt("--manager").LastOrDefault() ?? "Mirror.NetworkManager"));
+var manager = managerObject.GetComponent<NetworkManager>();
+var scene = Types("--scene").Select(t => Sleeping(t.Name, t)).Prepend(managerObject).ToList();
 Type[] playerTypes = Types("--player");
 manager.playerPrefab = EngineHost.Prefab("Player", playerTypes.Contains(typeof(NetworkIdentity)) ? playerTypes : playerTypes.Prepend(typeof(NetworkIdentity)).ToArray());
-Wiring.Build(Opt("--object"), Opt("--set"), manager.playerPrefab, Find);
+Wiring.Build(scene, Opt("--object"), Opt("--set"), manager.playerPrefab, Find);
 Console.WriteLine($"host: {manager.GetType().Name} on \"{managerObject.name}\", player prefab [{string.Join(", ", manager.playerPrefab.GetComponents<Component>().Select(c => c.GetType().Name))}]");
 
 EngineHost.Step();
@@ -70,8 +72,8 @@ int frames = Opt("--frames").Select(int.Parse).DefaultIfEmpty(10).Last();
 int stop = Frames("--stop").DefaultIfEmpty(-1).Last();
 for (int f = 1; f <= frames; f++)
 {
-    foreach (string spec in Opt("--input").Where(s => s.StartsWith(f + ":"))) Feed(spec[(spec.IndexOf(':') + 1)..], true);
     foreach (string spec in Opt("--input").Where(s => s.StartsWith(f - 1 + ":"))) Feed(spec[(spec.IndexOf(':') + 1)..], false);
+    foreach (string spec in Opt("--input").Where(s => s.StartsWith(f + ":"))) Feed(spec[(spec.IndexOf(':') + 1)..], true);
     foreach (int _ in Frames("--join").Where(x => x == f))
     {
         if (transport == null) { Console.WriteLine("host: the transport is not the in-memory one; --join ignored"); continue; }
@@ -100,6 +102,8 @@ for (int f = 1; f <= frames; f++)
 }
 Console.WriteLine($"host: done after {frames} frames: server active={NetworkServer.active}, client active={NetworkClient.active}, " +
     $"connections={NetworkServer.connections.Count}, spawned={NetworkServer.spawned.Count + NetworkClient.spawned.Keys.Except(NetworkServer.spawned.Keys).Count()}");
+// What the forwarding components did: their calls into the game's native runtime.
+foreach (string call in Wiring.NativeCalls()) Console.WriteLine($"host: native call {call}");
 return 0;
 
 void Feed(string spec, bool press)

@@ -19,12 +19,14 @@ static class Wiring
 
     /// <summary>
     /// --object Path[:Type,Type]: a scene object (or, under "Player/", a part of the player prefab; under "Prefabs/", a further prefab), with components;
-    /// then each --set Path.member=value; then the new scene objects wake, as a loaded scene's do after its values are set.
+    /// then each --set Path.member=value; then the scene objects (those given first and the new ones) wake, as a loaded scene's do
+    /// after its values are set. One with a NetworkIdentity gets a scene id and waits, inactive, for its spawn, as the editor leaves it.
     /// </summary>
-    public static void Build(IEnumerable<string> objects, IEnumerable<string> sets, GameObject prefab, Func<string, Type> find)
+    public static void Build(IEnumerable<GameObject> scene, IEnumerable<string> objects, IEnumerable<string> sets, GameObject prefab, Func<string, Type> find)
     {
         named["Player"] = prefab;
-        var woken = new List<GameObject>();
+        var woken = scene.ToList();
+        foreach (GameObject go in woken) named[go.name] = go;
         foreach (string spec in objects)
         {
             string[] parts = spec.Split(':', 2);
@@ -55,7 +57,11 @@ static class Wiring
             if (members is ["active"]) { if (!bool.Parse(value)) hidden.Add(go); continue; }
             Set(go, members, value);
         }
-        foreach (GameObject go in woken) go.SetActive(!hidden.Contains(go));
+        foreach (GameObject go in woken)
+        {
+            if (go.GetComponent<Mirror.NetworkIdentity>() is Mirror.NetworkIdentity id) id.sceneId = 1UL << 63 | (uint)go.GetInstanceID();
+            else go.SetActive(!hidden.Contains(go));
+        }
         foreach (GameObject go in hidden) go.SetActive(false);
     }
 
@@ -88,6 +94,21 @@ static class Wiring
             Console.WriteLine($"frame {frame}: {message} to {go.name}");
             foreach (Component c in go.GetComponents<Component>()) EngineHost.Send(c, message, args);
         }
+    }
+
+    /// <summary>
+    /// The native methods the run called, from the runtime stand-in's record: "Class.Method: count", once each. A method is named
+    /// after the wrapper's field that holds its handle (NativeMethodInfoPtr_Method_Public_…), or as the stand-in describes it.
+    /// </summary>
+    public static IEnumerable<string> NativeCalls()
+    {
+        var names = new Dictionary<IntPtr, string>();
+        foreach (Type t in LoadedTypes().Where(t => !t.ContainsGenericParameters))
+            foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(IntPtr) && f.Name.StartsWith("NativeMethodInfoPtr_")))
+                try { names.TryAdd((IntPtr)f.GetValue(null), t.FullName + "." + Regex.Match(f.Name, @"^NativeMethodInfoPtr_(.+?)(_(Public|Private|Protected|Internal)_.*)?$").Groups[1].Value); }
+                catch (TypeInitializationException) { }
+        return Il2CppInterop.Runtime.StandIn.NativeRuntime.Invocations.GroupBy(i => i.Method)
+            .Select(g => $"{(names.TryGetValue(g.Key, out string name) ? name : Il2CppInterop.Runtime.StandIn.NativeRuntime.DescribeMethod(g.Key))}: {g.Count()}").OrderBy(s => s);
     }
 
     /// <summary>Every type the loaded assemblies hold that can be loaded.</summary>

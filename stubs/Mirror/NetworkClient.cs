@@ -148,7 +148,10 @@ namespace Mirror
         {
             GameObject go = null;
             if (msg.sceneId != 0)
-                go = UnityEngine.Object.FindObjectsOfType<NetworkIdentity>().FirstOrDefault(i => i.sceneId == msg.sceneId)?.gameObject;
+            {
+                go = UnityEngine.Object.FindObjectsOfType<NetworkIdentity>(true).FirstOrDefault(i => i.sceneId == msg.sceneId)?.gameObject;
+                go?.SetActive(true);
+            }
             else if (spawnHandlers.TryGetValue(msg.assetId, out var h)) go = h.spawn(msg);
             else if (prefabs.TryGetValue(msg.assetId, out GameObject prefab)) go = UnityEngine.Object.Instantiate(prefab, msg.position, msg.rotation);
             if (go == null) return null;

@@ -169,11 +169,11 @@ namespace Mirror
             foreach (NetworkConnectionToClient conn in connections.Values.Where(c => c.isReady).ToList()) Show(identity, conn);
         }
 
-        /// <summary>The scene's objects with a NetworkIdentity that are not yet spawned.</summary>
+        /// <summary>The scene's objects with a NetworkIdentity that are not yet spawned: the active ones and those with a scene id, which wait inactive.</summary>
         public static bool SpawnObjects()
         {
             if (!active) return false;
-            foreach (NetworkIdentity id in UnityEngine.Object.FindObjectsOfType<NetworkIdentity>().Where(i => !i.isSpawned))
+            foreach (NetworkIdentity id in UnityEngine.Object.FindObjectsOfType<NetworkIdentity>(true).Where(i => !i.isSpawned && (i.isSceneObject || i.gameObject.activeInHierarchy)))
             {
                 if (id.sceneId == 0) id.sceneId = (ulong)(uint)id.GetInstanceID() | 1UL << 63;
                 Spawn(id.gameObject);

@@ -23,6 +23,7 @@ namespace UnityEngine
         internal static readonly List<GameObject> objects = new();
         private static readonly List<Coroutine> coroutines = new();
         private static readonly List<Timer> timers = new();
+        private static readonly List<Object> doomed = new();
         private static readonly Dictionary<(Type, string, int), MethodInfo> methods = new();
         private static readonly Dictionary<MethodInfo, IMessageGuard[]> guards = new();
 
@@ -44,7 +45,7 @@ namespace UnityEngine
             return go;
         }
 
-        /// <summary>Steps whole frames: early work, Start, FixedUpdate, Update, delayed calls and coroutines, LateUpdate, OnGUI, end of frame.</summary>
+        /// <summary>Steps whole frames: early work, Start, FixedUpdate, Update, delayed calls and coroutines, LateUpdate, the destroyed objects, OnGUI, end of frame.</summary>
         public static void Step(int frames = 1)
         {
             for (int i = 0; i < frames; i++)
@@ -64,6 +65,7 @@ namespace UnityEngine
                 RunCoroutines(false);
                 SendAll("LateUpdate");
                 LateUpdate?.Invoke();
+                while (doomed.Count > 0) { Object o = doomed[0]; doomed.RemoveAt(0); Object.DestroyImmediate(o); }
                 SendAll("OnGUI");
                 RunCoroutines(true);
                 Input.EndFrame();
@@ -80,7 +82,7 @@ namespace UnityEngine
         public static void Reset()
         {
             foreach (GameObject g in objects.ToList()) if (g.transform.parent == null) Object.DestroyImmediate(g);
-            objects.Clear(); coroutines.Clear(); timers.Clear();
+            objects.Clear(); coroutines.Clear(); timers.Clear(); doomed.Clear();
             Time.time = Time.fixedTime = Time.frameCount = 0; Time.timeAsDouble = 0;
             SceneManagement.SceneManager.Reset();
             Input.Reset();
@@ -170,6 +172,9 @@ namespace UnityEngine
                 if (!guards.TryGetValue(m, out g)) guards[m] = g = m.GetCustomAttributes(true).OfType<IMessageGuard>().ToArray();
             return g.All(x => x.Allows(target));
         }
+
+        /// <summary>Object.Destroy: the object goes after this frame's LateUpdate.</summary>
+        internal static void DestroyAtEndOfFrame(Object obj) { if (obj != null && !doomed.Contains(obj)) doomed.Add(obj); }
 
         internal static void At(float time, Action action) => timers.Add(new Timer { action = action, at = time, rate = -1 });
 

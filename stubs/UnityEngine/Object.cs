@@ -48,8 +48,13 @@ namespace UnityEngine
             var map = new Dictionary<Object, Object>();
             GameObject copy = CopyTree(source, map);
             copy.name = source.name + "(Clone)";
+            // A wrapped component keeps its fields in native memory: those are copied too, references into the copy.
+            var pointers = map.ToDictionary(p => p.Key.Pointer, p => p.Value.Pointer);
             foreach (var pair in map.Where(p => p.Key is Component && !(p.Key is Transform)))
+            {
+                Il2CppInterop.Runtime.StandIn.NativeRuntime.CopyFields(pair.Key.Pointer, pair.Value.Pointer, pointers);
                 CopyFields(pair.Key, pair.Value, map);
+            }
             if (parent != null) copy.transform.SetParent(parent, false);
             if (position.HasValue) copy.transform.position = position.Value;
             if (rotation.HasValue) copy.transform.rotation = rotation.Value;
@@ -84,11 +89,12 @@ namespace UnityEngine
                 }
         }
 
-        public static void Destroy(Object obj) => DestroyImmediate(obj);
+        /// <summary>As in the engine, the object goes at the end of the frame, after the updates; DestroyImmediate acts at once.</summary>
+        public static void Destroy(Object obj) => EngineHost.DestroyAtEndOfFrame(obj);
         public static void Destroy(Object obj, float t)
         {
-            if (t <= 0) DestroyImmediate(obj);
-            else EngineHost.At(Time.time + t, () => DestroyImmediate(obj));
+            if (t <= 0) Destroy(obj);
+            else EngineHost.At(Time.time + t, () => Destroy(obj));
         }
         public static void DestroyImmediate(Object obj)
         {
@@ -106,9 +112,11 @@ namespace UnityEngine
 
         public static T FindObjectOfType<T>() where T : Object => FindObjectsOfType<T>().FirstOrDefault();
         public static T FindFirstObjectByType<T>() where T : Object => FindObjectOfType<T>();
-        public static T[] FindObjectsOfType<T>() where T : Object =>
-            EngineHost.objects.Where(g => g.activeInHierarchy).SelectMany(g => g == (Object)null ? new Object[0] : g.components.Cast<Object>().Prepend(g))
-                .OfType<T>().Where(o => !(o is Behaviour b) || b.enabled).ToArray();
+        public static T[] FindObjectsOfType<T>() where T : Object => FindObjectsOfType<T>(false);
+        /// <summary>With includeInactive, also what lies on inactive scene objects (never a prefab's).</summary>
+        public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object =>
+            EngineHost.objects.Where(g => g.activeInHierarchy || includeInactive && !g.isPrefab).SelectMany(g => g == (Object)null ? new Object[0] : g.components.Cast<Object>().Prepend(g))
+                .OfType<T>().Where(o => includeInactive || !(o is Behaviour b) || b.enabled).ToArray();
     }
 
     /// <summary>A named object in a scene (or a prefab, outside every scene) that holds components.</summary>

@@ -90,6 +90,7 @@ namespace Hosted.Tests
 
             Probe hostProbe = host.GetComponent<Probe>();
             m.StopHost();
+            EngineHost.Step();
 
             Assert.False(NetworkServer.active || NetworkClient.active);
             Assert.True(host == null);

@@ -114,7 +114,7 @@ namespace Hosted.Tests
             EngineHost.Step(16);
             life.CancelInvoke();
             EngineHost.Step(10);
-            Object.Destroy(go);
+            Object.DestroyImmediate(go);
 
             Assert.Equal(new[] { "Awake", "OnEnable", "Start", "Update", "after null 2", "Tick 3", "after seconds 7", "end of frame 7",
                 "Tick 10", "Tick 15", "OnDisable", "OnDestroy" }, Life.log);

@@ -115,7 +115,7 @@ public class ForwardJobs
                 })));
         Assert.Equal((l.Pointer, s.Pointer, r.Pointer), (awake.Instance, sessionAwake.Instance, relayAwake.Instance));
         var destroyed = Reaches(Handle<EOSSessionManager>("OnDestroy_Private_Void_0"), () =>
-            Assert.Equal(l.Pointer, Reaches(Handle<EOSLobbyManager>("OnDestroy_Private_Void_0"), () => UnityEngine.Object.Destroy(go)).Instance));
+            Assert.Equal(l.Pointer, Reaches(Handle<EOSLobbyManager>("OnDestroy_Private_Void_0"), () => { UnityEngine.Object.Destroy(go); UnityEngine.EngineHost.Step(); }).Instance));
         Assert.Equal(s.Pointer, destroyed.Instance);
     }
 

@@ -14,12 +14,6 @@ using Object = UnityEngine.Object;
 
 namespace Part002.Tests
 {
-    /// <summary>A discovery whose server side answers (NetworkDiscovery leaves ProcessRequest to its base).</summary>
-    public class AnsweringDiscovery : NetworkDiscovery
-    {
-        public override ServerResponse ProcessRequest(ServerRequest request, Il2CppSystem.Net.IPEndPoint endpoint) => new ServerResponse();
-    }
-
     public class ForwardJobs
     {
         /// <summary>The handle a wrapper stored for its native method whose name starts so.</summary>
@@ -44,6 +38,7 @@ namespace Part002.Tests
             var component = (MonoBehaviour)go.AddComponent(type);
             EngineHost.Step(2);
             Object.Destroy(go);
+            EngineHost.Step();
 
             Assert.Single(Calls(component.Pointer, Handle(type, "_ctor")));
             string[] declared = Messages.Where(m => type.GetMethod(m, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, Type.EmptyTypes) != null).ToArray();
@@ -75,22 +70,27 @@ namespace Part002.Tests
         }
 
         [Fact]
-        public void Discovery_base_asks_GetRequest_and_hands_each_answer_to_ProcessResponse()
+        public void Discovery_asks_GetRequest_the_server_answers_by_ProcessRequest_and_each_answer_reaches_ProcessResponse()
         {
             EngineHost.Reset();
-            var server = new GameObject("server").AddComponent<AnsweringDiscovery>();
+            var server = new GameObject("server").AddComponent<NetworkDiscovery>();
             var client = new GameObject("client").AddComponent<NetworkDiscovery>();
             server.AdvertiseServer();
-            IntPtr process = Handle(typeof(NetworkDiscovery), "ProcessResponse");
+            IntPtr request = Handle(typeof(NetworkDiscovery), "ProcessRequest"), process = Handle(typeof(NetworkDiscovery), "ProcessResponse");
+            NativeRuntime.DeclareParameterCount(request, 2);
             NativeRuntime.DeclareParameterCount(process, 2);
 
             client.StartDiscovery();
 
             Assert.Single(Calls(client.Pointer, Handle(typeof(NetworkDiscovery), "GetRequest")));
+            NativeRuntime.Invocation asked = Assert.Single(Calls(server.Pointer, request));
+            Assert.Equal("mscorlib.dll:System.Net.IPEndPoint", NativeRuntime.DescribeClass(NativeRuntime.ClassOf(asked.Args[1])));
             NativeRuntime.Invocation answer = Assert.Single(Calls(client.Pointer, process));
+            Assert.Equal("Mirror.Discovery.ServerResponse", NativeRuntime.DescribeClass(NativeRuntime.ClassOf(answer.Args[0] - NativeRuntime.HeaderSize)).Split(':')[1]);
             Assert.Equal("mscorlib.dll:System.Net.IPEndPoint", NativeRuntime.DescribeClass(NativeRuntime.ClassOf(answer.Args[1])));
             Assert.Equal(IntPtr.Zero, Assert.Single(Calls(server.Pointer, Handle(typeof(NetworkDiscovery), "_ctor"))).ArgsPointer);
             Object.Destroy(server.gameObject);  // no longer advertised
+            EngineHost.Step();
             client.StartDiscovery();
             Assert.Single(Calls(client.Pointer, process));
         }
@@ -115,6 +115,13 @@ namespace Part002.Tests
         {
             var range = new DistanceInterestManagementCustomRange { visRange = 42.5f };
             Assert.Equal(42.5f, range.visRange);
+            // A spawned copy of a prefab carries its native fields, references pointing into the copy.
+            GameObject prefab = EngineHost.Prefab("Player", typeof(DistanceInterestManagementCustomRange), typeof(PredictedRigidbodyPhysicsGhost));
+            prefab.GetComponent<DistanceInterestManagementCustomRange>().visRange = 7.5f;
+            prefab.GetComponent<PredictedRigidbodyPhysicsGhost>().target = prefab.transform;
+            GameObject copy = Object.Instantiate(prefab);
+            Assert.Equal(7.5f, copy.GetComponent<DistanceInterestManagementCustomRange>().visRange);
+            Assert.Same(copy.transform, copy.GetComponent<PredictedRigidbodyPhysicsGhost>().target);
 
             var console = new GUIConsole { hotKey = KeyCode.F12, visible = true, scroll = new Vector2(1, 2), maxLogCount = 7 };
             Assert.Equal((KeyCode.F12, true, new Vector2(1, 2), 7), (console.hotKey, console.visible, console.scroll, console.maxLogCount));

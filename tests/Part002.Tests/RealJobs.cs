@@ -68,6 +68,7 @@ namespace Part002.Tests
 
             uint goneId = a.netId;
             Object.Destroy(a.gameObject);
+            EngineHost.Step();
             Assert.Equal(new[] { b.netId }, Ids(ServerSpatialAoiGrid.GetNearby(Vector3.zero, 100)));
             Assert.False(ServerSpatialAoiGrid.cellByNetId.ContainsKey(goneId));
             Assert.Equal(2, ServerSpatialAoiGrid.cellByNetId.Count);
@@ -92,6 +93,7 @@ namespace Part002.Tests
             Assert.Equal(1300, MatchDistanceObserverRebuildQueue.s_queue.Count);
             Object.Destroy(ids[0].gameObject);
             Object.Destroy(ids[5].gameObject);
+            EngineHost.Step();
 
             MatchDistanceObserverRebuildQueue.Process();
 

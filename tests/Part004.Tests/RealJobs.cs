@@ -243,6 +243,19 @@ namespace Part004.Tests
             for (int i = 0; i < 200 && monster.transform.position == Vector3.zero; i++) EngineHost.Step();
             Assert.True(monster.transform.position != Vector3.zero);
             Assert.Equal(0f, monster.transform.position.y);
+
+            // A client leaves the wandering to the server.
+            World.Start<NetworkManager>();
+            monster = new GameObject("Monster", typeof(NetworkIdentity), typeof(Mirror.Examples.CCU.Monster));
+            monster.GetComponent<Mirror.Examples.CCU.Monster>().movementProbability = 1;
+            var errors = new List<string>();
+            LogCallback log = (text, _, type) => { if (type == LogType.Exception) errors.Add(text); };
+            Application.logMessageReceived += log;
+            NetworkManager.singleton.StartClient();
+            EngineHost.Step(5);
+            Application.logMessageReceived -= log;
+            Assert.Empty(errors);
+            Assert.Equal(Vector3.zero, monster.transform.position);
         }
 
         [Fact]
@@ -299,7 +312,7 @@ namespace Part004.Tests
                 shell.SetActive(true);
                 EngineHost.Step();
                 Near(new Vector3(0, 0, 20), p.rigidBody.linearVelocity);
-                if (hit) EngineHost.Send(p, "OnCollisionEnter", new Collision(new GameObject("Wall", typeof(BoxCollider)).GetComponent<Collider>()));
+                if (hit) { EngineHost.Send(p, "OnCollisionEnter", new Collision(new GameObject("Wall", typeof(BoxCollider)).GetComponent<Collider>())); EngineHost.Step(); }
                 else { EngineHost.Step(23); Assert.True(shell != null); EngineHost.Step(2); }
                 Assert.True(shell == null);
             }

@@ -46,6 +46,7 @@ namespace Part004.Tests
             Assert.True(reward != null);
             EngineHost.Send(reward, "OnTriggerEnter", NetworkClient.localPlayer.GetComponent<Collider>());
             Assert.Contains(NativeRuntime.Invocations, i => i.Instance == reward.randomColor.Pointer);
+            EngineHost.Step();
             Assert.True(reward == null);
         }
 
@@ -110,7 +111,7 @@ namespace Part004.Tests
             MemoryTransport.Peer peer = World.Join();
             NetworkIdentity player = NetworkServer.connections[peer.connectionId].identity;
             peer.Leave();
-            EngineHost.Step();
+            EngineHost.Step(2);
             Assert.True(player == null);
             m.StopHost();
             Assert.False(canvas.gameObject.activeSelf);
@@ -182,11 +183,15 @@ namespace Part004.Tests
         public void TankTheftAuto_destroys_the_leavers_object()
         {
             World.Host<Mirror.Examples.TankTheftAuto.AuthorityNetworkManager>();
-            MemoryTransport.Peer peer = World.Join();
+            MemoryTransport.Peer peer = World.Join(), other = World.Join();
             NetworkIdentity player = NetworkServer.connections[peer.connectionId].identity;
+            uint netId = player.netId;
             peer.Leave();
             EngineHost.Step();
             Assert.True(player == null);
+            // The other clients are told, and the server forgets it.
+            Assert.Contains(other.Received<ObjectDestroyMessage>(), d => d.netId == netId);
+            Assert.False(NetworkServer.spawned.ContainsKey(netId));
         }
 
         [Fact]
@@ -226,24 +231,37 @@ namespace Part004.Tests
         }
 
         [Fact]
-        public void PeldaRia_movers_move_and_the_timer_runs_and_expires()
+        public void PeldaRia_movers_move_about_where_they_were_placed_and_the_timer_runs_and_expires()
         {
-            World.Host<NetworkManager>();
+            NetworkManager m = World.Start<NetworkManager>();
             var config = new BehaviourConfig { amount = 1, MoveYFixPoint = 5, maxRadius = 2, minRadius = 1, speed = 20 };
-            var y = Scene<SineMoveYBehaviour>("Y", typeof(NetworkIdentity));
-            var r = Scene<SineMoveRandomBehaviour>("R", typeof(NetworkIdentity));
-            var w = Scene<WanderMoveBehaviour>("W", typeof(NetworkIdentity));
+            Vector3 placed = new Vector3(4, 0, 3);
+            // As a scene holds them: placed, with a scene id, inactive until the server spawns them.
+            T Placed<T>(string name, ulong sceneId) where T : Component
+            {
+                GameObject go = World.Sleeping(name, typeof(NetworkIdentity), typeof(T));
+                go.GetComponent<NetworkIdentity>().sceneId = sceneId;
+                go.transform.position = placed;
+                return go.GetComponent<T>();
+            }
+            var y = Placed<SineMoveYBehaviour>("Y", 1);
+            var r = Placed<SineMoveRandomBehaviour>("R", 2);
+            var w = Placed<WanderMoveBehaviour>("W", 3);
             y._config = config; r._config = config;
             FieldInfo wc = typeof(WanderMoveBehaviour).GetField("_config", BindingFlags.Instance | BindingFlags.NonPublic), ww = typeof(WanderMoveBehaviour).GetField("_wrapper", BindingFlags.Instance | BindingFlags.NonPublic);
             wc.SetValue(w, config);
-            foreach (Component c in new Component[] { y, r, w }) NetworkServer.Spawn(c.gameObject);
+            ww.SetValue(w, new WanderMoveWrapper { Transform = w.transform });
+            EngineHost.Step();
+            m.StartHost();
             Assert.Equal(1 + (int)(0 * r.netId), r._wrapper.Count);
             EngineHost.Step();
+            Assert.Equal((4f, 3f), (y.transform.position.x, y.transform.position.z));
             Assert.Equal(5 + Mathf.Sin(Time.fixedTime * 20) * 2, y.transform.position.y, 3);
-            Assert.InRange(r.transform.position.x, -2, 2);
+            Assert.InRange(r.transform.position.x, 2, 6);
             var wander = (WanderMoveWrapper)ww.GetValue(w);
-            Assert.Equal(20 * Time.fixedDeltaTime, wander.Position.magnitude, 3);
-            Assert.InRange(wander.Target.magnitude, 1, 2);
+            Assert.Equal(wander.Position, w.transform.position);
+            Assert.Equal(20 * Time.fixedDeltaTime, Vector3.Distance(placed, w.transform.position), 3);
+            Assert.InRange(Vector3.Distance(placed, wander.Target), 1, 2);
 
             SimulationTimer timer = SimulationTimer.CreateFromSeconds(0.05f);
             Assert.True(timer.IsRunning);

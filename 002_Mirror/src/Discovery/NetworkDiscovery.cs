@@ -49,6 +49,21 @@ namespace Mirror.Discovery
             return *(ServerRequest*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
 
+        public unsafe override ServerResponse ProcessRequest(ServerRequest request, Il2CppSystem.Net.IPEndPoint endpoint)
+        {
+            System.IntPtr exc = default;
+            // Arguments go in the native method's parameter order: request first, then endpoint.
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            // Request is a plain value type, so the address of this copy is passed.
+            args[0] = (System.IntPtr)(&request);
+            args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(endpoint);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ProcessRequest_Protected_Virtual_ServerResponse_ServerRequest_IPEndPoint_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            // The native result is a boxed response; its value is boxed anew, so the returned
+            // response does not alias native memory.
+            return new ServerResponse(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<ServerResponse>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result)));
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 953620, XrefRangeEnd = 953631, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe override void ProcessResponse(ServerResponse response, Il2CppSystem.Net.IPEndPoint endpoint)

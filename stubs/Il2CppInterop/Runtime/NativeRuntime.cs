@@ -389,6 +389,24 @@ namespace Il2CppInterop.Runtime.StandIn
             return Allocate(klass, Math.Max(slots, MinFieldSlots));
         }
 
+        /// <summary>
+        /// Copies an object's field slots (the <see cref="MinFieldSlots"/> every object has) into
+        /// another, as the engine's Instantiate copies a component; a slot that points at a key of
+        /// <paramref name="remap"/> points at its value in the copy.
+        /// </summary>
+        public static void CopyFields(IntPtr from, IntPtr to, IReadOnlyDictionary<IntPtr, IntPtr> remap)
+        {
+            for (int i = 0; i < MinFieldSlots; i++)
+            {
+                byte* source = (byte*)from + HeaderSize + i * SlotSize, target = (byte*)to + HeaderSize + i * SlotSize;
+                Buffer.MemoryCopy(source, target, SlotSize, SlotSize);
+                if (remap.TryGetValue(*(IntPtr*)source, out IntPtr mapped))
+                {
+                    *(IntPtr*)target = mapped;
+                }
+            }
+        }
+
         /// <summary>A new object of the class holding a copy of the value (one slot) at <paramref name="data"/>.</summary>
         internal static IntPtr Box(IntPtr klass, IntPtr data)
         {

@@ -24,10 +24,12 @@ namespace Mirror.Examples.CCU
 
         public override void OnStartServer()
         {
-            // Assigned only when the server starts.
+            // Assigned only when the server starts: the server moves the monster, a client shows
+            // where it went.
             tf = gameObject.transform;
         }
 
+        [ServerCallback]
         void Update()
         {
             if (moving)
