@@ -81,7 +81,11 @@ namespace Mirror
             if(NetworkServer.active && NetworkTime.localTime >= lastRebuildTime + rebuildInterval)
             {
                 // do rebuild
-                grid.Clear(); foreach (NetworkConnectionToClient conn in NetworkServer.connections.Values) if (conn.identity != null) grid.Add(ProjectToGrid(conn.identity.transform.position), conn);
+                grid.Clear();
+                foreach (NetworkConnectionToClient conn in NetworkServer.connections.Values) {
+                    if(conn.identity != null)
+                        grid.Add(ProjectToGrid(conn.identity.transform.position), conn);
+                }
                 RebuildAll();
 
                 grid.changed = false;
