@@ -1,8 +1,7 @@
-// Added to 002_Mirror (not in the first commit): the members of Grid3D<T> that
-// SpatialHashing3DInterestManagement calls and Grid3D.cs (a sealed, non-partial wrapper of the
-// native struct) does not declare: AddRange, GetAt by cell with an enumerator, Clear and changed,
-// plus Add, which the mended Update uses to fill the grid. They keep the cells on the managed side
-// (one table per grid object); the native struct's own members are untouched.
+// Extension members of Grid3D<T> that SpatialHashing3DInterestManagement uses: Add, which Update
+// uses to fill the grid at each rebuild, AddRange, GetAt by cell with an enumerator, Clear and
+// changed. Grid3D<T> is a sealed wrapper of the native struct, so these members keep the cells on
+// the managed side (one table per grid object); the native struct's own members are untouched.
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine;
