@@ -1,4 +1,5 @@
-// 004's own class that nothing in the tree defines: the player's scene loader that ZoneHandler calls.
+// PlayerScene: the player's scene loader, which ZoneHandler calls when a player enters or leaves a
+// zone.
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
