@@ -1,5 +1,5 @@
-// 004's own classes that nothing in the tree defines: where a pocketed red ball comes back
-// (Billiards) and the predicted white ball that PlayerPredicted pushes (BilliardsPredicted).
+// RedBallSpawnPoint: where a pocketed red ball comes back; RedBall starts the respawn when it
+// reaches a pocket.
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
@@ -28,18 +28,5 @@ namespace Mirror.Examples.Billiards
             if (ball.TryGetComponent(out Rigidbody body)) body.Sleep();
             ball.transform.position = transform.position;
         }
-    }
-}
-
-namespace Mirror.Examples.BilliardsPredicted
-{
-    /// <summary>The white ball: a shot is an impulse on its rigidbody.</summary>
-    public class WhiteBallPredicted : NetworkBehaviour
-    {
-        public Rigidbody rigidBody;
-
-        void Awake() { if (rigidBody == null) rigidBody = GetComponent<Rigidbody>(); }
-
-        public void ApplyForce(Vector3 force) => rigidBody.AddForce(force, ForceMode.Impulse);
     }
 }
