@@ -1,5 +1,5 @@
-// 004's own classes that nothing in the tree defines: the player's chat link and the chat window.
-using System.Collections.Generic;
+// ChatController: the player's link to the chat, through which ChatNetworkManager tells every
+// client that a player has left.
 using UnityEngine;
 
 namespace Mirror.Examples.Chat
@@ -19,15 +19,5 @@ namespace Mirror.Examples.Chat
             Debug.Log("chat: " + line);
             if (ChatWindow.singleton != null) ChatWindow.singleton.messages.Add(line);
         }
-    }
-
-    /// <summary>The chat window: the lines shown.</summary>
-    public class ChatWindow : MonoBehaviour
-    {
-        public static ChatWindow singleton;
-        public readonly List<string> messages = new();
-
-        void Awake() => singleton = this;
-        void OnDestroy() { if (singleton == this) singleton = null; }
     }
 }
