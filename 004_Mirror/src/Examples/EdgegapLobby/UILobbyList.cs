@@ -1,22 +1,11 @@
-// 004's own members that nothing in the tree defines: UILobbyStatus's other half and the lobby
-// list that fills UILobbyEntry rows and joins the chosen lobby.
+// UILobbyList: the lobby list, which fills UILobbyEntry rows and joins the lobby whose Join
+// button is clicked.
 using System.Collections.Generic;
 using Edgegap;
 using UnityEngine;
 
 namespace Mirror.Examples.EdgegapLobby
 {
-    public partial class UILobbyStatus
-    {
-        /// <summary>Shows or hides each object of a group.</summary>
-        void SetUI(GameObject[] objects, bool active)
-        {
-            if (objects == null) return;
-            foreach (GameObject go in objects)
-                if (go != null) go.SetActive(active);
-        }
-    }
-
     /// <summary>The lobbies the service listed, one row each; a row's Join button joins its lobby as a client.</summary>
     public class UILobbyList : MonoBehaviour
     {
