@@ -1,42 +1,7 @@
-// 004's own classes that nothing in the tree defines, as MultipleAdditiveScenes and NetworkRoom call
-// them: the player a reward looks for, the other half of the reward Spawner (the pool's setup, with
-// the client's spawn/unspawn handlers, and the server's spawn of a reward), and the reward's colour
-// (a wrapper of the game's Mirror.Examples.dll object, as the rewards hold it).
+// RandomColor: wrapper of the game's reward colour (Mirror.Examples.dll), as the rewards of
+// MultipleAdditiveScenes and NetworkRoom hold it.
 using System;
 using Il2CppInterop.Runtime;
-using UnityEngine;
-using UnityEngine.SceneManagement;
-
-namespace Mirror.Examples.MultipleAdditiveScenes
-{
-    /// <summary>The player's object in a match scene: what a Reward recognises when it is touched.</summary>
-    public class Player : NetworkBehaviour
-    {
-    }
-
-    public static partial class Spawner
-    {
-        /// <summary>
-        /// Sets up the pool for <paramref name="rewardPrefab"/> (as NetworkRoom's Spawner does): clients take
-        /// spawned rewards from it and give them back on unspawn.
-        /// </summary>
-        internal static void InitializePool(GameObject rewardPrefab, byte size)
-        {
-            prefab = rewardPrefab;
-            poolSize = size;
-            NetworkClient.RegisterPrefab(prefab, SpawnHandler, UnspawnHandler);
-            ClearPool();
-        }
-
-        /// <summary>On the server, a reward from the pool at a random place in the (active) scene, spawned to its clients.</summary>
-        internal static void SpawnReward(Scene scene)
-        {
-            if (!NetworkServer.active) return;
-            var position = new Vector3(UnityEngine.Random.Range(-19, 20), 1, UnityEngine.Random.Range(-19, 20));
-            NetworkServer.Spawn(Get(position, Quaternion.identity));
-        }
-    }
-}
 
 namespace Mirror.Examples.Common
 {
