@@ -1,34 +1,9 @@
-// 004's own classes that nothing in the tree defines, as PeldaRia's benchmark movers use them: the
-// movers' settings, the state of the up-and-down and the wandering movers, and the fields of the
-// random sine mover that SineMoveRandomBehaviour uses (the other half of SinRandomMoveWrapper).
+// WanderMoveWrapper: the wandering mover's state and steps, which WanderMoveBehaviour drives.
 using System;
-using System.Runtime.InteropServices;
 using UnityEngine;
 
 namespace PeldaRia.NetcodeBenchmark
 {
-    /// <summary>A mover's settings: how many objects (plus a share per netId), its height, radii and speed.</summary>
-    [Serializable]
-    public struct BehaviourConfig
-    {
-        public int amount;
-        public float percentageIncreasement;
-        public float MoveYFixPoint;
-        public float maxRadius;
-        public float minRadius;
-        public float speed;
-    }
-
-    /// <summary>An up-and-down mover's state: about CenterPoint, Radius high, at Speed.</summary>
-    [Serializable]
-    public struct SinMoveYWrapper
-    {
-        public int Count;
-        public float Radius;
-        public float Speed;
-        public Vector3 CenterPoint;
-    }
-
     /// <summary>
     /// A wanderer's state: from where its object was placed it walks the object at the configured
     /// speed to a random point between the two radii about that place, then picks the next one. It
@@ -70,15 +45,5 @@ namespace PeldaRia.NetcodeBenchmark
         }
 
         public override string ToString() => $"at {Position}, to {Target}";
-    }
-
-    /// <summary>The fields SineMoveRandomBehaviour keeps in it, after the native struct's own.</summary>
-    public partial struct SinRandomMoveWrapper
-    {
-        [FieldOffset(40)] public int Count;
-        [FieldOffset(44)] public Vector3 CenterPoint;
-        [FieldOffset(56)] public float MaxRadius;
-        [FieldOffset(60)] public float MinRadius;
-        [FieldOffset(64)] public float Speed;
     }
 }
