@@ -1,26 +1,9 @@
-// 004's own classes that nothing in the tree defines, as PickupsDropsChilds' SceneObject and the
-// generated readers/writers use them: what is held (an enum), how it is held (a plain struct read by
-// value), the held object's interface, and the other half of SceneObject: its two SyncVar hooks.
+// SceneObject's two SyncVar hooks, which its equippedItemConfig and equippedItem name
+// (SceneObject.cs): the held object takes a new placement; a new item replaces the held object.
 using UnityEngine;
 
 namespace Mirror.Examples.PickupsDropsChilds
 {
-    public enum EquippedItem : byte { nothing, ball, box, bat }
-
-    /// <summary>How the held item sits in the hand.</summary>
-    public struct EquippedItemConfig
-    {
-        public Vector3 localPosition;
-        public Vector3 localEulerAngles;
-        public Vector3 localScale;
-    }
-
-    /// <summary>What a held object offers its holder.</summary>
-    public interface IEquipped
-    {
-        void Configure(EquippedItemConfig config);
-    }
-
     public partial class SceneObject
     {
         /// <summary>The held item's placement changed: the held object takes it.</summary>

@@ -1,0 +1,7 @@
+// EquippedItem: what a SceneObject holds, a plain enum its SyncVar and the generated reader and
+// writer use.
+
+namespace Mirror.Examples.PickupsDropsChilds
+{
+    public enum EquippedItem : byte { nothing, ball, box, bat }
+}
