@@ -10,25 +10,16 @@ using Xunit;
 
 namespace Hosted.Tests
 {
-    /// <summary>Records the network callbacks that reach a player's component, and carries the rules' test members.</summary>
+    /// <summary>Records the network callbacks that reach a player's component.</summary>
     public class Probe : NetworkBehaviour
     {
         public readonly List<string> calls = new();
-        public readonly List<(int, int)> hooks = new();
-        public readonly List<string> rpcs = new();
-        [SyncVar(hook = nameof(OnHp))] public int hp;
         public override void OnStartServer() => calls.Add("OnStartServer");
         public override void OnStartClient() => calls.Add("OnStartClient");
         public override void OnStartLocalPlayer() => calls.Add("OnStartLocalPlayer");
         public override void OnStartAuthority() => calls.Add("OnStartAuthority");
         public override void OnStopClient() => calls.Add("OnStopClient");
         public override void OnStopServer() => calls.Add("OnStopServer");
-        void OnHp(int old, int now) => hooks.Add((old, now));
-        [Command] void CmdSetHp(int value) => hp = value;
-        [ClientRpc] void RpcSay(string text) => rpcs.Add(text);
-        [TargetRpc] void TargetSay(NetworkConnection target, string text) => rpcs.Add("target " + text);
-        [ServerCallback] void Update() => calls.Add("server Update");
-        [ClientCallback] void LateUpdate() => calls.Add("client LateUpdate");
     }
 
     /// <summary>005's manager, with OnServerConnect noted (MeinNetzwerkManager itself inherits it).</summary>
