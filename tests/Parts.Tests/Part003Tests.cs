@@ -1,4 +1,5 @@
-// Tests of 003's interop fragments, through their own code joined to the runtime stand-in.
+// The test of 003's interop fragments, through their own code joined to the runtime stand-in: the
+// message's payload view, the two attributes' constructors and the blob getters.
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -13,17 +14,12 @@ namespace Parts.Tests
 {
     public class Part003Tests
     {
-        internal static unsafe byte* PayloadSlot(RpcBufferMessage message)
-        {
-            IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RpcBufferMessage>.NativeClassPtr, "payload");
-            return (byte*)message.Pointer + IL2CPP.il2cpp_field_get_offset(field);
-        }
-
         [Fact]
-        public unsafe void Payload_is_a_boxed_copy_of_the_segment_in_the_message()
+        public unsafe void Payload_is_a_boxed_copy_of_the_segment_in_the_message_attribute_constructors_run_the_native_constructor_on_a_new_object_and_blob_getters_write_nothing_past_their_one_byte_locals()
         {
             var message = new RpcBufferMessage();
-            byte* slot = PayloadSlot(message);
+            IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RpcBufferMessage>.NativeClassPtr, "payload");
+            byte* slot = (byte*)message.Pointer + IL2CPP.il2cpp_field_get_offset(field);
             IntPtr array = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Byte[]"));
             IL2CPP.il2cpp_gc_wbarrier_set_field(message.Pointer, (IntPtr)slot, array);
             *(int*)(slot + 8) = 3;
@@ -40,32 +36,22 @@ namespace Parts.Tests
             *(int*)(slot + 12) = 9;
             Assert.Equal(5, *(int*)(value + 12));
             Assert.Equal(9, *(int*)((byte*)IL2CPP.il2cpp_object_unbox(message.payload.Pointer) + 12));
-        }
 
-        public static TheoryData<Func<Il2CppObjectBase>, string, string, int> Attributes => new()
-        {
-            { () => new EmbeddedAttribute(), "Microsoft.CodeAnalysis", "EmbeddedAttribute", 100663297 },
-            { () => new Il2CppSystem.Runtime.CompilerServices.IsUnmanagedAttribute(), "System.Runtime.CompilerServices", "IsUnmanagedAttribute", 100663298 },
-        };
+            foreach (var (attribute, ns, token) in new (Il2CppObjectBase, string, int)[]
+            {
+                (new EmbeddedAttribute(), "Microsoft.CodeAnalysis", 100663297),
+                (new Il2CppSystem.Runtime.CompilerServices.IsUnmanagedAttribute(), "System.Runtime.CompilerServices", 100663298),
+            })
+            {
+                IntPtr klass = IL2CPP.GetIl2CppClass("Mirror.dll", ns, attribute.GetType().Name);
+                Assert.Equal(klass, NativeRuntime.ClassOf(attribute.Pointer));
+                Assert.True(NativeRuntime.IsInitialized(klass));
+                NativeRuntime.Invocation call = Assert.Single(NativeRuntime.Invocations, c => c.Instance == attribute.Pointer);
+                Assert.Equal(IL2CPP.GetIl2CppMethodByToken(klass, token), call.Method);
+                Assert.Equal(IntPtr.Zero, call.ArgsPointer);
+                Assert.Empty(call.Args);
+            }
 
-        [Theory]
-        [MemberData(nameof(Attributes))]
-        public void Attribute_constructor_runs_the_native_constructor_on_a_new_object(Func<Il2CppObjectBase> construct, string ns, string name, int token)
-        {
-            Il2CppObjectBase attribute = construct();
-
-            IntPtr klass = IL2CPP.GetIl2CppClass("Mirror.dll", ns, name);
-            Assert.Equal(klass, NativeRuntime.ClassOf(attribute.Pointer));
-            Assert.True(NativeRuntime.IsInitialized(klass));
-            NativeRuntime.Invocation call = Assert.Single(NativeRuntime.Invocations, c => c.Instance == attribute.Pointer);
-            Assert.Equal(IL2CPP.GetIl2CppMethodByToken(klass, token), call.Method);
-            Assert.Equal(IntPtr.Zero, call.ArgsPointer);
-            Assert.Empty(call.Args);
-        }
-
-        [Fact]
-        public void Blob_getters_write_nothing_past_their_one_byte_locals()
-        {
             Span<byte> canary = stackalloc byte[4096];
             canary.Fill(0xA5);
 
