@@ -25,7 +25,7 @@ public class Views
         var message = new QueuedMessage { connectionId = 7, bytes = bytes, time = 12.5, channelId = 1 };
         Assert.Equal((7, bytes.Pointer, 12.5, 1), (message.connectionId, message.bytes.Pointer, message.time, message.channelId));
         Assert.NotEqual(IntPtr.Zero, client.channelId.Pointer);
-        var join = ForwardJobs.Reaches(ForwardJobs.Handle<JoinLobbyNoLongerCancellableEvent>("_ctor_Public_Void_0"), () => new JoinLobbyNoLongerCancellableEvent());
+        var join = NativeCalls.Reaches(NativeCalls.Handle<JoinLobbyNoLongerCancellableEvent>("_ctor_Public_Void_0"), () => new JoinLobbyNoLongerCancellableEvent());
         Assert.NotEqual(IntPtr.Zero, join.Instance);
     }
 
