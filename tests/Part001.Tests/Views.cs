@@ -1,5 +1,5 @@
-// The data views and the transport event and message wrappers of 001: every field set through a
-// wrapper reads back through it (the runtime stand-in's native memory).
+// The data views, the remote config and the transport event and message wrappers of 001: every
+// field set through a wrapper reads back through it (the runtime stand-in's native memory).
 using System;
 using Epic.OnlineServices;
 using Epic.OnlineServices.Lobby;
@@ -12,7 +12,7 @@ using Xunit;
 public class Views
 {
     [Fact]
-    public void TransportEventAndMessageWrappers()
+    public void Every_field_set_through_a_view_or_wrapper_reads_back_through_it()
     {
         var param = new Il2CppSystem.Object();
         var client = new ClientMainEvent { type = ClientMainEventType.OnClientReceived, param = param };
@@ -25,13 +25,10 @@ public class Views
         var message = new QueuedMessage { connectionId = 7, bytes = bytes, time = 12.5, channelId = 1 };
         Assert.Equal((7, bytes.Pointer, 12.5, 1), (message.connectionId, message.bytes.Pointer, message.time, message.channelId));
         Assert.NotEqual(IntPtr.Zero, client.channelId.Pointer);
-        var join = NativeCalls.Reaches(NativeCalls.Handle<JoinLobbyNoLongerCancellableEvent>("_ctor_Public_Void_0"), () => new JoinLobbyNoLongerCancellableEvent());
-        Assert.NotEqual(IntPtr.Zero, join.Instance);
-    }
+        JoinLobbyNoLongerCancellableEvent joinEvent = null;
+        var join = NativeCalls.Reaches(NativeCalls.Handle<JoinLobbyNoLongerCancellableEvent>("_ctor_Public_Void_0"), () => joinEvent = new JoinLobbyNoLongerCancellableEvent());
+        Assert.Equal(joinEvent.Pointer, join.Instance);
 
-    [Fact]
-    public void LobbyInfoView()
-    {
         var host = new ProductUserId();
         var details = new LobbyDetails(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LobbyDetails>.NativeClassPtr));
         var lobby = new LobbyInfo
@@ -50,11 +47,7 @@ public class Views
         Assert.Equal(codes.Pointer, new EOSLobbyManager.__c__DisplayClass55_0 { codes = codes }.codes.Pointer);
         var recover = new EOSLobbyManager._RecoverEOSLobby_d__48();
         Assert.NotEqual(recover.__u__1.Pointer, recover.__u__2.Pointer);
-    }
 
-    [Fact]
-    public void HouseSessionInfoView()
-    {
         var house = new HouseSessionInfo
         {
             hostId = "host-1", worldName = "isle", userName = "ann", joinCode = "XYZ789", crossplay = true,
@@ -62,11 +55,7 @@ public class Views
         };
         Assert.Equal(("host-1", "isle", "ann", "XYZ789", true, (PlatformManager.Platform)2),
             (house.hostId, house.worldName, house.userName, house.joinCode, house.crossplay, house.platform));
-    }
 
-    [Fact]
-    public void PubKeyInfoViews()
-    {
         var orgKey = new Org.BouncyCastle.Crypto.AsymmetricKeyParameter(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Org.BouncyCastle.Crypto.AsymmetricKeyParameter>.NativeClassPtr));
         var plain = new PubKeyInfo { Fingerprint = "ab:cd", Key = orgKey };
         Assert.Equal(("ab:cd", orgKey), (plain.Fingerprint, plain.Key));
@@ -74,5 +63,10 @@ public class Views
         var mirrorKey = new Mirror.BouncyCastle.Crypto.AsymmetricKeyParameter(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Mirror.BouncyCastle.Crypto.AsymmetricKeyParameter>.NativeClassPtr));
         var encryption = new Mirror.Transports.Encryption.PubKeyInfo { Fingerprint = "ef:01", Key = mirrorKey };
         Assert.Equal(("ef:01", mirrorKey), (encryption.Fingerprint, encryption.Key));
+
+        RemoteConfigLoader.Url = "https://config.example/remote.json";
+        Assert.Equal("https://config.example/remote.json", RemoteConfigLoader.Url);
+        var config = new RemoteConfig { GlobalCrossplay = true };
+        Assert.True(config.GlobalCrossplay);
     }
 }
