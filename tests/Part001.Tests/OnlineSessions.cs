@@ -1,5 +1,5 @@
-// The REAL jobs of 001 (EOSSessionManager.3.cs): sessions found by code and by user, and destroyed,
-// on the online service stand-in. Sessions are created through the stand-in as the native host would.
+// 001's session manager (EOSSessionManager.3.cs) on the online service stand-in: sessions found by
+// code and by user, and destroyed. Sessions are created through the stand-in as the native host would.
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Epic.OnlineServices;
@@ -9,13 +9,13 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class SessionJobs
+public class OnlineSessions
 {
     private readonly ProductUserId host = new ProductUserId(), searcher = new ProductUserId();
     private readonly SessionsInterface hostSessions = new SessionsInterface();
     private readonly List<string> log = new List<string>();
 
-    public SessionJobs()
+    public OnlineSessions()
     {
         EOSSessionManager.JOIN_ATTRIBUTE_NAME = "JOINCODE";
         EOSSessionManager.USER_NAME_ATTRIBUTE = "USERNAME";
