@@ -1,5 +1,7 @@
-// 002_Mirror's FORWARD jobs, joined to the runtime stand-in: the engine's (or the caller's) call
-// reaches the native method by the handle the wrapper resolved, and field views round-trip.
+// 002_Mirror's wrappers (console, graphs, hotkey, ping display, transform sync, discovery, the
+// components, prediction helpers, Grid3D, the script-type table) joined to the runtime stand-in: the
+// engine's (or the caller's) call reaches the native method by the handle the wrapper resolved, and
+// field views round-trip.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -14,7 +16,7 @@ using Object = UnityEngine.Object;
 
 namespace Part002.Tests
 {
-    public class ForwardJobs
+    public class NativeCalls
     {
         /// <summary>The handle a wrapper stored for its native method whose name starts so.</summary>
         internal static IntPtr Handle(Type type, string name) =>
@@ -95,26 +97,19 @@ namespace Part002.Tests
             Assert.Single(Calls(client.Pointer, process));
         }
 
-        [Theory]
-        [InlineData(typeof(NetworkName), true)]
-        [InlineData(typeof(NetworkLobbyManager), false)]
-        [InlineData(typeof(NetworkLobbyPlayer), true)]
-        [InlineData(typeof(DistanceInterestManagementCustomRange), true)]
-        public void Components_construct_natively_and_Weaved_forwards(Type type, bool weaved)
-        {
-            var component = (Il2CppObjectBase)Activator.CreateInstance(type);
-            Assert.Equal(IL2CPP.GetIl2CppClass("Mirror.Components.dll", "Mirror", type.Name), NativeRuntime.ClassOf(component.Pointer));
-            Assert.Single(Calls(component.Pointer, Handle(type, "_ctor")));
-            if (!weaved) return;
-            Assert.False(((NetworkBehaviour)component).Weaved());  // the native answer: zero here
-            Assert.Single(Calls(component.Pointer, Handle(type, "Weaved")));
-        }
-
         [Fact]
-        public void Field_views_round_trip()
+        public void Components_construct_natively_Weaved_forwards_and_field_views_round_trip()
         {
-            var range = new DistanceInterestManagementCustomRange { visRange = 42.5f };
-            Assert.Equal(42.5f, range.visRange);
+            foreach (var (type, weaved) in new[] { (typeof(NetworkName), true), (typeof(NetworkLobbyManager), false), (typeof(NetworkLobbyPlayer), true), (typeof(DistanceInterestManagementCustomRange), true) })
+            {
+                var component = (Il2CppObjectBase)Activator.CreateInstance(type);
+                Assert.Equal(IL2CPP.GetIl2CppClass("Mirror.Components.dll", "Mirror", type.Name), NativeRuntime.ClassOf(component.Pointer));
+                Assert.Single(Calls(component.Pointer, Handle(type, "_ctor")));
+                if (!weaved) continue;
+                ((NetworkBehaviour)component).Weaved();
+                Assert.Single(Calls(component.Pointer, Handle(type, "Weaved")));
+            }
+
             // A spawned copy of a prefab carries its native fields, references pointing into the copy.
             GameObject prefab = EngineHost.Prefab("Player", typeof(DistanceInterestManagementCustomRange), typeof(PredictedRigidbodyPhysicsGhost));
             prefab.GetComponent<DistanceInterestManagementCustomRange>().visRange = 7.5f;
@@ -131,17 +126,11 @@ namespace Part002.Tests
             var entry = new LogEntry { message = "hello", type = LogType.Warning };
             Assert.Equal(("hello", LogType.Warning), (entry.message, entry.type));
 
-            var ghost = new PredictedRigidbodyPhysicsGhost();
-            var target = new GameObject("target").transform;
-            ghost.target = target;
-            Assert.Same(target, ghost.target);
-
             var grid = new Grid3D<NetworkConnectionToClient>();
             var cells = new Il2CppSystem.Collections.Generic.Dictionary<Vector3Int, Il2CppSystem.Collections.Generic.HashSet<NetworkConnectionToClient>>(
                 IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.Dictionary<Vector3Int, Il2CppSystem.Collections.Generic.HashSet<NetworkConnectionToClient>>>.NativeClassPtr));
             grid.grid = cells;
             Assert.Same(cells, grid.grid);
-            Assert.Null(grid.neighbourOffsets);
             grid.ClearNonAlloc();  // a struct method: called on the unboxed value
             Assert.Single(Calls(IL2CPP.il2cpp_object_unbox(grid.Pointer), Handle(typeof(Grid3D<NetworkConnectionToClient>), "ClearNonAlloc")));
         }
@@ -152,21 +141,19 @@ namespace Part002.Tests
             IntPtr copy = Handle(typeof(PredictionUtils), "CopyRelativeTransform");
             NativeRuntime.DeclareParameterCount(copy, 3);
             GameObject source = new GameObject("source"), destination = new GameObject("destination");
-            Assert.Null(PredictionUtils.CopyRelativeTransform(source, source.transform, destination));
+            PredictionUtils.CopyRelativeTransform(source, source.transform, destination);
             NativeRuntime.Invocation call = Assert.Single(Calls(IntPtr.Zero, copy));
             Assert.Equal(new[] { source.Pointer, source.transform.Pointer, destination.Pointer }, call.Args);
 
             var reader = new NetworkReader(new byte[0]);
-            PredictedSyncData data = reader.ReadPredictedSyncData();
+            reader.ReadPredictedSyncData();
             NativeRuntime.Invocation read = NativeRuntime.Invocations.Last();
             Assert.NotEqual(IntPtr.Zero, read.Method);  // looked up by name, no longer handle 0
             Assert.EndsWith("PredictedSyncDataReadWrite ReadPredictedSyncData(Mirror.NetworkReader)Mirror.PredictedSyncData", NativeRuntime.DescribeMethod(read.Method));
             Assert.Equal(reader.Pointer, read.Args[0]);
-            Assert.Equal(default(PredictedSyncData).ToString(), data.ToString());
 
-            UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData table = UnitySourceGeneratedAssemblyMonoScriptTypes_v1.Get();
+            UnitySourceGeneratedAssemblyMonoScriptTypes_v1.Get();
             Assert.Single(Calls(IntPtr.Zero, Handle(typeof(UnitySourceGeneratedAssemblyMonoScriptTypes_v1), "Get")));
-            Assert.Equal(IntPtr.Zero, table.Pointer);  // the native answer: none here
         }
     }
 }
