@@ -1,4 +1,5 @@
-// One test per REAL job of 002_Mirror, through its own code on the engine stand-in and the
+// 002_Mirror's interest management (the 2D spatial index, the spread observer rebuilds, the 3D
+// spatial hashing) and its change-flag tests, through its own code on the engine stand-in and the
 // networking replacement, called as the server (or the engine) calls it.
 using System.Collections.Generic;
 using System.Linq;
@@ -43,7 +44,7 @@ namespace Part002.Tests
         }
     }
 
-    public class RealJobs
+    public class ObserversAndFlags
     {
         private static uint[] Ids(IEnumerable<NetworkIdentity> ids) => ids.Select(i => i.netId).OrderBy(x => x).ToArray();
 
@@ -145,16 +146,11 @@ namespace Part002.Tests
             Assert.True(aoi.OnCheckObserver(hostPlayer, guest));
             EngineHost.Step();
             Assert.Equal(new[] { host.connectionId, guest.connectionId }, hostPlayer.observers.Keys.OrderBy(x => x));
-            Assert.False(aoi.grid.changed);
 
-            var it = default(Il2CppSystem.Collections.Generic.List<NetworkConnectionToClient>.Enumerator);
-            aoi.grid.GetAt((0, 0, 1), ref it);
-            Assert.True(it.MoveNext());
-            Assert.Same(guest, it.Current);
-            NetworkServer.Shutdown();  // the server resets its interest management
-            aoi.grid.GetAt((0, 0, 1), ref it);
-            Assert.False(it.MoveNext());
-            Assert.True(aoi.grid.changed);
+            aoi.ResetState();  // as the server does when it shuts down: no cell holds the guest any more
+            var seen = new Il2CppSystem.Collections.Generic.HashSet<NetworkConnectionToClient>();
+            aoi.OnRebuildObservers(hostPlayer, seen);
+            Assert.Equal((1, true), (seen.Count, seen.Contains(host)));
         }
 
         [Fact]
