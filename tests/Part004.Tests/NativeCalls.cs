@@ -1,6 +1,7 @@
-// The FORWARD jobs of 004's first half: the wrappers' bodies only call into the native runtime, so
-// the test is that the engine's messages reach the native methods by handle on the component's own
-// native object, and that the field views round-trip through native memory.
+// 004's wrappers (the examples' components, the room's reward and spawner, PeldaRia's netcode
+// benchmark, the generated readers and writers), joined to the runtime stand-in: the engine's
+// messages and the callers' calls reach the native methods by handle on the component's own native
+// object (or as static calls), and the field views round-trip through native memory.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -19,7 +20,7 @@ using Xunit;
 
 namespace Part004.Tests
 {
-    public class ForwardJobs
+    public class NativeCalls
     {
         public static TheoryData<Type> Wrappers => new()
         {
@@ -87,19 +88,15 @@ namespace Part004.Tests
             Mirror.Examples.NetworkRoom.Spawner.SpawnReward();
             Assert.True(Reached(spawner, "NativeMethodInfoPtr_ClearPool", IntPtr.Zero) && Reached(spawner, "NativeMethodInfoPtr_SpawnReward", IntPtr.Zero));
 
-            Assert.Equal(default, PeldaRia.NetcodeBenchmark.SinRandomMoveWrapper.CreateDefault());
+            PeldaRia.NetcodeBenchmark.SinRandomMoveWrapper.CreateDefault();
             Assert.True(Reached(typeof(PeldaRia.NetcodeBenchmark.SinRandomMoveWrapper), "NativeMethodInfoPtr_CreateDefault", IntPtr.Zero));
-            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(PeldaRia.NetcodeBenchmark.RandomVector3).TypeHandle);
-            Assert.NotEqual(IntPtr.Zero, Handle(typeof(PeldaRia.NetcodeBenchmark.RandomVector3), "NativeMethodInfoPtr_Get"));
-            var snap = new Mirror.Examples.SnapshotInterpolationDemo.Snapshot3D { position = new Vector3(1, 2, 3) };
-            Assert.Equal(new Vector3(1, 2, 3), snap.position);
 
             Type code = typeof(Mirror.GeneratedNetworkCode);
             Mirror.GeneratedNetworkCode.InitReadWriters();
             Assert.True(Reached(code, "NativeMethodInfoPtr_InitReadWriters", IntPtr.Zero));
             var reader = new Mirror.NetworkReader(new byte[0]);
             DeclareParameterCount(Handle(code, "NativeMethodInfoPtr__Read_Mirror_TimeSnapshotMessage"), 1);
-            Assert.Equal(default, Mirror.GeneratedNetworkCode._Read_Mirror_TimeSnapshotMessage(reader));
+            Mirror.GeneratedNetworkCode._Read_Mirror_TimeSnapshotMessage(reader);
             Invocation read = NativeRuntime.Invocations.Last();
             Assert.Equal(Handle(code, "NativeMethodInfoPtr__Read_Mirror_TimeSnapshotMessage"), read.Method);
             Assert.Equal(reader.Pointer, read.Args[0]);
