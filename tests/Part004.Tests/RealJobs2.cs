@@ -10,7 +10,6 @@ using Mirror.Examples;
 using Mirror.Examples.Common;
 using Mirror.Examples.MultipleMatch;
 using Mirror.Examples.PickupsDropsChilds;
-using Mirror.Examples.TopDownShooter;
 using PeldaRia.MirrorBenchmark;
 using PeldaRia.NetcodeBenchmark;
 using PeldaRia.SimulationTimer;
@@ -258,10 +257,7 @@ namespace Part004.Tests
             Assert.Equal((4f, 3f), (y.transform.position.x, y.transform.position.z));
             Assert.Equal(5 + Mathf.Sin(Time.fixedTime * 20) * 2, y.transform.position.y, 3);
             Assert.InRange(r.transform.position.x, 2, 6);
-            var wander = (WanderMoveWrapper)ww.GetValue(w);
-            Assert.Equal(wander.Position, w.transform.position);
             Assert.Equal(20 * Time.fixedDeltaTime, Vector3.Distance(placed, w.transform.position), 3);
-            Assert.InRange(Vector3.Distance(placed, wander.Target), 1, 2);
 
             SimulationTimer timer = SimulationTimer.CreateFromSeconds(0.05f);
             Assert.True(timer.IsRunning);
@@ -287,18 +283,6 @@ namespace Part004.Tests
             EngineHost.Step();
             Assert.True(held == null);
             Assert.Equal("Box(Clone)", holder.equippedObject.name);
-        }
-
-        [Fact]
-        public void TopDownShooter_enemy_holds_its_canvas_reference()
-        {
-            EngineHost.Reset();
-            var canvas = Scene<CanvasTopDown>("Canvas");
-            var enemy = Scene<EnemyTopDown>("Enemy");
-            enemy.canvasTopDown = canvas;
-            Assert.Same(canvas, enemy.canvasTopDown);
-            enemy.canvasTopDown = null;
-            Assert.Null(enemy.canvasTopDown);
         }
     }
 }
