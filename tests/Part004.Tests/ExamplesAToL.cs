@@ -1,5 +1,6 @@
-// One test per REAL job of 004's first half, run through the parts' own code on the engine stand-in
-// and the networking replacement, as examples/Host runs them.
+// 004's network managers (AuthorityNetworkManager, NNNetworkManager) and its examples from
+// AdditiveLevels to LagCompensationDemo, run through their own code on the engine stand-in and the
+// networking replacement, as examples/Host runs them.
 using System.Collections.Generic;
 using System.Linq;
 using Edgegap;
@@ -24,7 +25,7 @@ using Xunit;
 
 namespace Part004.Tests
 {
-    public class RealJobs
+    public class ExamplesAToL
     {
         static void Near(Vector3 e, Vector3 a) => Assert.True((e - a).magnitude < 1e-3f, $"{e} != {a}");
 

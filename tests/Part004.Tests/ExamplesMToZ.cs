@@ -1,5 +1,6 @@
-// One test per REAL job of 004's second half, run through the parts' own code on the engine stand-in
-// and the networking replacement, as examples/Host runs them.
+// 004's examples from MultipleAdditiveScenes to TanksHybrid, the prefab pool, and PeldaRia's benchmark
+// movers and simulation timer, run through their own code on the engine stand-in and the networking
+// replacement, as examples/Host runs them.
 using System;
 using System.Diagnostics;
 using System.Linq;
@@ -21,7 +22,7 @@ using MAS = Mirror.Examples.MultipleAdditiveScenes;
 
 namespace Part004.Tests
 {
-    public class RealJobs2
+    public class ExamplesMToZ
     {
         static readonly Type Spawner = typeof(MAS.Spawner);
         static object CallSpawner(string name, params object[] args) =>
