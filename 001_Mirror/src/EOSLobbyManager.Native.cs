@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using UnityEngine;
 
 /// <summary>
-/// The native handles of EOSLobbyManager that the tree lacks: its class, the 22 methods and 3 fields
+/// The native handles of EOSLobbyManager: its class, the 22 methods and 3 fields
 /// its wrappers use (EOSLobbyManager.2.cs, .3.cs), and the handles of two nested types. There are no
 /// metadata tokens for these, so the methods are looked up by name and signature.
 /// </summary>

@@ -3,8 +3,7 @@ using Microsoft.Xna.Framework;
 
 namespace Mirror
 {
-    // The game's own small classes that Game1 uses but the first commit does not hold. Members are
-    // exactly the ones Game1 reads and writes. Start values that nothing assigns are worked out
+    // The game's own small classes that Game1 uses: the members Game1 reads and writes. Start values that nothing assigns are worked out
     // from how Game1 counts them down.
 
     internal class node

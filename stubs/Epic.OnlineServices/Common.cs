@@ -1,6 +1,6 @@
 // Stand-in for the online service (Epic Online Services SDK), written from the callers in
-// 001_Mirror: the shared types (results, user ids, comparison, log levels, P2P) and the
-// namespaces the part imports.
+// 001_Mirror: the shared types (results, user ids, comparison, log levels) and the namespaces the
+// part imports.
 using System;
 
 namespace Epic.OnlineServices
@@ -61,22 +61,10 @@ namespace Epic.OnlineServices.Logging
     }
 }
 
-namespace Epic.OnlineServices.P2P
-{
-    /// <summary>A named P2P socket (a field type only).</summary>
-    public struct SocketId
-    {
-    }
-
-    /// <summary>A peer's request to connect (a parameter type only).</summary>
-    public struct OnIncomingConnectionRequestInfo
-    {
-    }
-}
-
 // Namespaces the part imports but calls nothing from; one internal marker each so the usings bind.
 namespace Epic.OnlineServices.Connect { internal static class NamespaceMarker { } }
 namespace Epic.OnlineServices.Friends { internal static class NamespaceMarker { } }
+namespace Epic.OnlineServices.P2P { internal static class NamespaceMarker { } }
 namespace Epic.OnlineServices.Platform { internal static class NamespaceMarker { } }
 namespace Epic.OnlineServices.Presence { internal static class NamespaceMarker { } }
 namespace Epic.OnlineServices.UI { internal static class NamespaceMarker { } }

@@ -1,10 +1,10 @@
-// Replacement for the core networking library (Mirror), written from the callers in 001-005; no
-// registry serves the library. There is no IL weaver here, so this file does its work at run time:
-// [SyncVar] fields are compared each frame on the server and their hooks called where a client
-// runs; [Command]/[ClientRpc]/[TargetRpc] methods are sent by name (CallCommand, CallClientRpc,
-// CallTargetRpc) and run by reflection where they belong; the guards [Server]/[Client]/
-// [ServerCallback]/[ClientCallback] are honoured for every call the engine or this library makes
-// by name. A direct C# call runs in place, as written.
+// Replacement for the core networking library (Mirror), the library the hosted parts are built on,
+// written from the callers in 001-005. There is no IL weaver here, so this file does its work at
+// run time: [SyncVar] fields are compared each frame on the server and their hooks called where a
+// client runs; a [ClientRpc] method sent by name (CallClientRpc) runs by reflection on each
+// observing client; the guards [Server]/[Client]/[ServerCallback]/[ClientCallback] are honoured
+// for every call the engine or this library makes by name. A direct C# call (a [Command] among
+// them) runs in place, as written.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,7 +23,6 @@ namespace Mirror
     public sealed partial class TargetRpcAttribute : Attribute { public int channel; }
     public sealed partial class SceneAttribute : PropertyAttribute { }
     public sealed partial class ReadOnlyAttribute : PropertyAttribute { }
-    public sealed partial class ShowInInspectorAttribute : Attribute { }
 
     /// <summary>[Server]/[ServerCallback]: runs only where the object is on the server, or before it is spawned while the server is active ([Server] warns otherwise).</summary>
     [AttributeUsage(AttributeTargets.Method)]
@@ -70,8 +69,6 @@ namespace Mirror
 
         public bool isLocalPlayer => NetworkClient.localPlayer == this;
         public bool hasAuthority => isOwned;
-        public bool isServerOnly => isServer && !isClient;
-        public bool isClientOnly => isClient && !isServer;
         public bool isSpawned => netId != 0;
         public bool isSceneObject => sceneId != 0;
         public NetworkConnection connectionToServer => isClient ? NetworkClient.connection : null;
@@ -81,16 +78,6 @@ namespace Mirror
         {
             foreach (NetworkBehaviour nb in NetworkBehaviours)
                 try { call(nb); } catch (Exception e) { Debug.LogException(e); }
-        }
-
-        /// <summary>Gives the connection ownership of this object; its client is told.</summary>
-        public bool AssignClientAuthority(NetworkConnectionToClient conn)
-        {
-            if (!isServer || conn == null || connectionToClient != null) return false;
-            connectionToClient = conn;
-            conn.owned.Add(this);
-            NetworkServer.SendOwner(this, conn);
-            return true;
         }
 
         public void RemoveClientAuthority()
@@ -124,9 +111,6 @@ namespace Mirror
         public bool isLocalPlayer => netIdentity != null && netIdentity.isLocalPlayer;
         public bool isOwned => netIdentity != null && netIdentity.isOwned;
         public bool hasAuthority => isOwned;
-        public bool authority => isOwned;
-        public bool isServerOnly => isServer && !isClient;
-        public bool isClientOnly => isClient && !isServer;
         public bool isSceneObject => netIdentity != null && netIdentity.isSceneObject;
         public uint netId => netIdentity != null ? netIdentity.netId : 0;
         public NetworkConnectionToClient connectionToClient => netIdentity?.connectionToClient;
@@ -146,7 +130,6 @@ namespace Mirror
         protected virtual void OnValidate() { }
 
         public void SetSyncVarDirtyBit(ulong dirtyBit) => syncVarDirtyBits |= dirtyBit;
-        public void ClearAllDirtyBits() => syncVarDirtyBits = 0;
         public bool SyncVarEqual<T>(T value, ref T fieldValue) => EqualityComparer<T>.Default.Equals(value, fieldValue);
         public void SetSyncVar<T>(T value, ref T fieldValue, ulong dirtyBit)
         {
@@ -231,16 +214,6 @@ namespace Mirror
             return null;
         }
 
-        /// <summary>Sends a call of the named [Command] method to the server, which runs it there.</summary>
-        public void CallCommand(string method, params object[] args)
-        {
-            MethodInfo m = Method(method, x => x.IsDefined(typeof(CommandAttribute)));
-            if (m == null) throw new MissingMethodException(GetType().Name, method);
-            if (!NetworkClient.active || !isClient) { Debug.LogError($"Command {method} called on {name} without an active client"); return; }
-            if (m.GetCustomAttribute<CommandAttribute>().requiresAuthority && !isOwned) { Debug.LogWarning($"Command {method} called on {name} without authority"); return; }
-            NetworkClient.Send(new CommandMessage { netId = netId, componentIndex = (byte)ComponentIndex, functionName = method, payload = Pack(m, args) });
-        }
-
         /// <summary>Sends a call of the named [ClientRpc] method to every ready observer (the owner too unless includeOwner is false).</summary>
         public void CallClientRpc(string method, params object[] args)
         {
@@ -251,15 +224,6 @@ namespace Mirror
             bool includeOwner = m.GetCustomAttribute<ClientRpcAttribute>().includeOwner;
             foreach (NetworkConnectionToClient conn in netIdentity.observers.Values.ToList())
                 if (includeOwner || conn != connectionToClient) conn.Send(msg);
-        }
-
-        /// <summary>Sends a call of the named [TargetRpc] method to one client (the owner when target is null).</summary>
-        public void CallTargetRpc(NetworkConnection target, string method, params object[] args)
-        {
-            MethodInfo m = Method(method, x => x.IsDefined(typeof(TargetRpcAttribute)));
-            if (m == null) throw new MissingMethodException(GetType().Name, method);
-            if (!isServer) { Debug.LogError($"TargetRpc {method} called on {name} without an active server"); return; }
-            (target ?? connectionToClient)?.Send(new RpcMessage { netId = netId, componentIndex = (byte)ComponentIndex, functionName = method, payload = Pack(m, args) });
         }
 
         /// <summary>The arguments by the method's parameter types; connection parameters are not sent (the receiver fills them).</summary>

@@ -1,7 +1,7 @@
-// Replacement for the core networking library (Mirror), written from the callers in 001-005; no
-// registry serves the library. The client: its connection (through the transport, or local queues
-// when it is the host's own client), message handlers, registered prefabs and the objects it sees.
-// The host's client shares the server's objects; a client of its own instantiates them.
+// Replacement for the core networking library (Mirror), the library the hosted parts are built on,
+// written from the callers in 001-005. The client: its connection (through the transport, or local
+// queues when it is the host's own client), message handlers, registered prefabs and the objects it
+// sees. The host's client shares the server's objects; a client of its own instantiates them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,7 +24,6 @@ namespace Mirror
         public static bool isConnected { get; private set; }
         public static bool ready { get; private set; }
         public static bool isHostClient => connection is LocalConnectionToServer;
-        public static bool activeHost => isHostClient;
         public static bool isLoadingScene;
         public static NetworkIdentity localPlayer { get; internal set; }
         public static readonly Dictionary<uint, NetworkIdentity> spawned = new();
@@ -175,9 +174,7 @@ namespace Mirror
         private static void OnRpc(RpcMessage msg)
         {
             if (!spawned.TryGetValue(msg.netId, out NetworkIdentity identity) || msg.componentIndex >= identity.NetworkBehaviours.Length) return;
-            NetworkBehaviour nb = identity.NetworkBehaviours[msg.componentIndex];
-            if (nb.Method(msg.functionName, m => m.IsDefined(typeof(TargetRpcAttribute))) != null) nb.Run<TargetRpcAttribute>(msg.functionName, msg.payload, connection);
-            else nb.Run<ClientRpcAttribute>(msg.functionName, msg.payload, connection);
+            identity.NetworkBehaviours[msg.componentIndex].Run<ClientRpcAttribute>(msg.functionName, msg.payload, connection);
         }
 
         private static void OnChangeOwner(ChangeOwnerMessage msg)

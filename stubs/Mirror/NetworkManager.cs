@@ -1,7 +1,7 @@
-// Replacement for the core networking library (Mirror), written from the callers in 001-005; no
-// registry serves the library. NetworkManager: starts and stops host, server and client, calls the
-// virtual callbacks the parts override and spawns the default player. Its per-frame work runs from
-// the engine loop (NetworkLoop), so its Update does nothing and a part may hide it.
+// Replacement for the core networking library (Mirror), the library the hosted parts are built on,
+// written from the callers in 001-005. NetworkManager: starts and stops host, server and client,
+// calls the virtual callbacks the parts override and spawns the default player. Its per-frame work
+// runs from the engine loop (NetworkLoop), so its Update does nothing and a part may hide it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,8 +19,6 @@ namespace Mirror
         public static int startPositionIndex;
 
         public bool dontDestroyOnLoad = true;
-        public bool runInBackground = true;
-        public string offlineScene = "";
         public string onlineScene = "";
         public Transport transport;
         public string networkAddress = "localhost";
@@ -34,8 +32,6 @@ namespace Mirror
         public NetworkManager() { }
 
         [field: NonSerialized] public NetworkManagerMode mode { get; private set; }
-        public bool isNetworkActive => NetworkServer.active || NetworkClient.active;
-        public int numPlayers => NetworkServer.connections.Values.Count(c => c.identity != null);
 
         /// <summary>Becomes the singleton (a second manager destroys itself) and finds or adds its transport.</summary>
         public virtual void Awake()

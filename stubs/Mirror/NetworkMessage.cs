@@ -1,7 +1,7 @@
-// Replacement for the core networking library (Mirror), written from the callers in 001-005; no
-// registry serves the library. Messages: each type has a stable id from its full name; a packed
-// message is the id followed by the message's fields (NetworkWriter). The library's own messages
-// follow (the class ones wrap native objects, as the parts' generated code expects).
+// Replacement for the core networking library (Mirror), the library the hosted parts are built on,
+// written from the callers in 001-005. Messages: each type has a stable id from its full name; a
+// packed message is the id followed by the message's fields (NetworkWriter). The library's own
+// messages follow (the class ones wrap native objects, as the parts' generated code expects).
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -66,18 +66,14 @@ namespace Mirror
         public SpawnMessage() { }
     }
 
-    /// <summary>A [Command] call from a client: the method by name and its serialized arguments.</summary>
+    /// <summary>A [Command] call from a client (only its type here: a command runs where it is called).</summary>
     public partial class CommandMessage : Il2CppSystem.ValueType, NetworkMessage
     {
-        public uint netId;
-        public byte componentIndex;
-        public string functionName;
-        public byte[] payload;
         public CommandMessage(IntPtr pointer) : base(pointer) { }
         public CommandMessage() { }
     }
 
-    /// <summary>A [ClientRpc] or [TargetRpc] call from the server.</summary>
+    /// <summary>A [ClientRpc] call from the server.</summary>
     public partial class RpcMessage : Il2CppSystem.ValueType, NetworkMessage
     {
         public uint netId;

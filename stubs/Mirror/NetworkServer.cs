@@ -1,7 +1,7 @@
-// Replacement for the core networking library (Mirror), written from the callers in 001-005; no
-// registry serves the library. The server: connections, message handlers, spawned objects, players,
-// commands, and the synced state it sends each frame. Every ready connection observes every object
-// the interest management (Part002.cs), if there is one, lets it see.
+// Replacement for the core networking library (Mirror), the library the hosted parts are built on,
+// written from the callers in 001-005. The server: connections, message handlers, spawned objects,
+// players, and the synced state it sends each frame. Every ready connection observes
+// every object the interest management (Part002.cs), if there is one, lets it see.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,7 +22,6 @@ namespace Mirror
         public static readonly Dictionary<int, NetworkConnectionToClient> connections = new();
         public static readonly Dictionary<uint, NetworkIdentity> spawned = new();
         public static LocalConnectionToClient localConnection { get; private set; }
-        public static bool activeHost => localConnection != null;
         public static Action<NetworkConnectionToClient> OnConnectedEvent, OnDisconnectedEvent;
 
         public static void Listen(int maxConns)
@@ -33,7 +32,6 @@ namespace Mirror
             t.OnServerDataReceived = (id, data, _) => { if (connections.TryGetValue(id, out var c)) Handle(c, data.ToArray()); };
             t.OnServerDisconnected = OnTransportDisconnected;
             RegisterHandler<ReadyMessage>((conn, _) => SetClientReady(conn));
-            RegisterHandler<CommandMessage>(OnCommand);
             NetworkLoop.Hook();
             t.ServerStart();
             active = true;
@@ -44,7 +42,6 @@ namespace Mirror
         public static void ReplaceHandler<T>(Action<NetworkConnectionToClient, T> handler, bool requireAuthentication = true) where T : NetworkMessage =>
             RegisterHandler(handler, requireAuthentication);
         public static void UnregisterHandler<T>() where T : NetworkMessage => handlers.Remove(NetworkMessages.GetId<T>());
-        public static void ClearHandlers() => handlers.Clear();
 
         private static void Handle(NetworkConnectionToClient conn, byte[] data)
         {
@@ -110,13 +107,6 @@ namespace Mirror
             if (conn.isReady) return;
             conn.isReady = true;
             foreach (NetworkIdentity id in spawned.Values.ToList()) Show(id, conn);
-        }
-
-        public static void SetClientNotReady(NetworkConnectionToClient conn)
-        {
-            conn.isReady = false;
-            foreach (NetworkIdentity id in spawned.Values) id.observers.Remove(conn.connectionId);
-            conn.Send(new NotReadyMessage());
         }
 
         private static void Show(NetworkIdentity identity, NetworkConnectionToClient conn)
@@ -195,21 +185,10 @@ namespace Mirror
             return true;
         }
 
-        public static bool ReplacePlayerForConnection(NetworkConnectionToClient conn, GameObject player, bool keepAuthority = false)
-        {
-            NetworkIdentity old = conn.identity;
-            conn.identity = null;
-            if (old != null && !keepAuthority) old.RemoveClientAuthority();
-            NetworkIdentity identity = player.GetComponent<NetworkIdentity>();
-            if (identity.isSpawned) { conn.identity = identity; identity.AssignClientAuthority(conn); foreach (var c in identity.observers.Values) c.Send(SpawnMessageFor(identity, c)); return true; }
-            return AddPlayerForConnection(conn, player);
-        }
-
         internal static void SendOwner(NetworkIdentity identity, NetworkConnectionToClient conn) =>
             conn.Send(new ChangeOwnerMessage { netId = identity.netId, isOwner = identity.connectionToClient == conn, isLocalPlayer = conn.identity == identity });
 
         public static void Destroy(GameObject obj) => Unspawn(obj, true);
-        public static void UnSpawn(GameObject obj) => Unspawn(obj, false);
 
         /// <summary>Client and server stop callbacks, observers told, the object forgotten (and destroyed).</summary>
         private static void Unspawn(GameObject obj, bool destroy)
@@ -257,20 +236,6 @@ namespace Mirror
             localConnection = null;
             OnConnectedEvent = OnDisconnectedEvent = null;
             nextNetId = 1;
-        }
-
-        private static void OnCommand(NetworkConnectionToClient conn, CommandMessage msg)
-        {
-            if (!spawned.TryGetValue(msg.netId, out NetworkIdentity identity)) { Debug.LogWarning($"Command {msg.functionName} for unknown netId {msg.netId}"); return; }
-            if (msg.componentIndex >= identity.NetworkBehaviours.Length) return;
-            NetworkBehaviour nb = identity.NetworkBehaviours[msg.componentIndex];
-            var cmd = nb.Method(msg.functionName, m => m.IsDefined(typeof(CommandAttribute)));
-            if (cmd != null && cmd.GetCustomAttributes(typeof(CommandAttribute), true).Cast<CommandAttribute>().First().requiresAuthority && identity.connectionToClient != conn)
-            {
-                Debug.LogWarning($"Command {msg.functionName} on {identity.name} from {conn}, which does not own it: ignored");
-                return;
-            }
-            nb.Run<CommandAttribute>(msg.functionName, msg.payload, conn);
         }
 
         internal static void EarlyUpdate()

@@ -1,8 +1,8 @@
-// Replacement for the core networking library (Mirror), written from the callers in 001-005; no
-// registry serves the library. Writers and readers: primitives little-endian, packed integers as
-// varints, strings and arrays with a length+1 prefix (0 for null, so null and empty both survive),
-// objects on the network by netId, any other struct or class field by field (public fields in
-// declaration order). Writer<T>/Reader<T> take a custom function where one is set.
+// Replacement for the core networking library (Mirror), the library the hosted parts are built on,
+// written from the callers in 001-005. Writers and readers: primitives little-endian, packed
+// integers as varints, strings and arrays with a length+1 prefix (0 for null, so null and empty
+// both survive), objects on the network by netId, any other struct or class field by field (public
+// fields in declaration order). Writer<T>/Reader<T> take a custom function where one is set.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -27,7 +27,6 @@ namespace Mirror
         public int Position => (int)stream.Position;
         public void Reset() => stream.SetLength(0);
         public byte[] ToArray() => stream.ToArray();
-        public ArraySegment<byte> ToArraySegment() => new(stream.ToArray());
 
         public void WriteByte(byte v) => stream.WriteByte(v);
         public void WriteBool(bool v) => WriteByte(v ? (byte)1 : (byte)0);
@@ -58,7 +57,6 @@ namespace Mirror
             WritePackedUInt32(v == null ? 0 : (uint)v.Length + 1);
             if (v != null) stream.Write(v, 0, v.Length);
         }
-        public void WriteBytes(byte[] v, int offset, int count) => stream.Write(v, offset, count);
 
         public void Write<T>(T value)
         {
@@ -131,7 +129,6 @@ namespace Mirror
         public NetworkReader(ArraySegment<byte> segment) : this(segment.ToArray()) { }
 
         public int Position => position;
-        public int Remaining => buffer.Length - position;
 
         private ReadOnlySpan<byte> Take(int n)
         {

@@ -76,8 +76,6 @@ namespace Edgegap
     {
         public string lobby_id;
         public string name;
-        public bool is_joinable;
-        public bool is_started;
         public int current_players;
         public int max_players;
     }

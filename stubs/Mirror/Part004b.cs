@@ -48,22 +48,14 @@ namespace Mirror
     }
 
     /// <summary>
-    /// A rigidbody the client predicts: its body, and the corrections the server's state forces on it
-    /// (each reported to <c>correction.onCorrected</c> with the position before and after).
+    /// A rigidbody the client predicts: its body, and where a correction by the server's state would be
+    /// reported (<c>correction.onCorrected</c>, with the position before and after).
     /// </summary>
     public partial class PredictedRigidbody : NetworkBehaviour
     {
         public sealed class Correction
         {
-            public event Action<Vector3, Vector3> onCorrected;
-
-            /// <summary>Moves the body to the server's position and tells the listeners.</summary>
-            internal void Apply(Transform body, Vector3 position)
-            {
-                Vector3 before = body.position;
-                body.position = position;
-                onCorrected?.Invoke(before, position);
-            }
+            public event Action<Vector3, Vector3> onCorrected { add { } remove { } }
         }
 
         private Rigidbody body;
@@ -74,8 +66,6 @@ namespace Mirror
 
         public Rigidbody rb => body ??= GetComponent<Rigidbody>();
 
-        /// <summary>The server's state reached this client: the body is put where the server has it.</summary>
-        public void OnServerState(Vector3 position) => correction.Apply(transform, position);
     }
 
     public static partial class Utils

@@ -1,7 +1,7 @@
-// Replacement for the core networking library (Mirror), written from the callers in 001-005; no
-// registry serves the library. The transport base, an in-memory transport (the main client and any
-// number of further client connections, "peers", in one process; delivery at the next frame's
-// early update), connections, NetworkTime and the per-frame hook into the engine loop.
+// Replacement for the core networking library (Mirror), the library the hosted parts are built on,
+// written from the callers in 001-005. The transport base, an in-memory transport (the main client
+// and any number of further client connections, "peers", in one process; delivery at the next
+// frame's early update), connections, NetworkTime and the per-frame hook into the engine loop.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,12 +24,9 @@ namespace Mirror
         protected Transport(IntPtr pointer) : base(pointer) { }
         protected Transport() { }
 
-        public virtual bool Available() => true;
-        public virtual bool ClientConnected() => false;
         public virtual void ClientConnect(string address) { }
         public virtual void ClientSend(ArraySegment<byte> segment, int channelId = Channels.Reliable) { }
         public virtual void ClientDisconnect() { }
-        public virtual bool ServerActive() => false;
         public virtual void ServerStart() { }
         public virtual void ServerSend(int connectionId, ArraySegment<byte> segment, int channelId = Channels.Reliable) { }
         public virtual void ServerDisconnect(int connectionId) { }
@@ -37,7 +34,6 @@ namespace Mirror
         public virtual void ServerStop() { }
         public virtual void ClientEarlyUpdate() { }
         public virtual void ServerEarlyUpdate() { }
-        public virtual int GetMaxPacketSize(int channelId = Channels.Reliable) => 1 << 20;
         public virtual void Shutdown() { }
     }
 
@@ -67,8 +63,6 @@ namespace Mirror
             }
             /// <summary>What a client does once connected: ready, then ask for a player.</summary>
             public void Join() { Send(new ReadyMessage()); Send(new AddPlayerMessage()); }
-            public void SendCommand(uint netId, int componentIndex, string method, MethodArgs args = null) =>
-                Send(new CommandMessage { netId = netId, componentIndex = (byte)componentIndex, functionName = method, payload = args?.bytes ?? Array.Empty<byte>() });
             public void Leave()
             {
                 if (!connected) return;
@@ -83,18 +77,6 @@ namespace Mirror
             }
         }
 
-        /// <summary>Arguments written for a peer's command, in the method's parameter order.</summary>
-        public sealed partial class MethodArgs
-        {
-            internal byte[] bytes;
-            public MethodArgs(params object[] args)
-            {
-                var w = new NetworkWriter();
-                foreach (object a in args) w.Write(a.GetType(), a);
-                bytes = w.ToArray();
-            }
-        }
-
         /// <summary>Attaches a further client connection; the server sees it connect at its next early update.</summary>
         public Peer Attach()
         {
@@ -103,11 +85,7 @@ namespace Mirror
             return peer;
         }
 
-        public IReadOnlyCollection<Peer> Peers => peers.Values;
-
-        public override bool ServerActive() => serverActive;
         public override void ServerStart() => serverActive = true;
-        public override bool ClientConnected() => clientId != 0;
 
         public override void ClientConnect(string address)
         {
@@ -179,14 +157,11 @@ namespace Mirror
     {
         public int connectionId { get; protected set; }
         public bool isReady { get; internal set; }
-        public bool isAuthenticated { get; set; } = true;
-        public object authenticationData { get; set; }
         public NetworkIdentity identity { get; internal set; }
         /// <summary>The objects this connection owns (its player among them).</summary>
         public readonly HashSet<NetworkIdentity> owned = new();
         public double rtt => 0;
         public double remoteTimestampVar => 0;
-        public double remoteTimeStamp => NetworkTime.localTime;
         public virtual string address => "localhost";
 
         protected NetworkConnection(IntPtr pointer) : base(pointer) { }

@@ -1,8 +1,8 @@
-// Stand-in for the game engine (UnityEngine), written from the callers in 001-005; the engine is a
-// host this machine lacks. EngineHost is what the engine does and the host example (or a test)
-// drives: it steps frames and sends the engine's messages by name, non-public ones included, the
-// way the engine does; it runs coroutines and delayed calls. Also Time, Debug, Application, Input
-// (fed by the host or a test) and Random.
+// Stand-in for the game engine (UnityEngine), the host that loads the parts, written from the
+// callers in 001-005. EngineHost is what the engine does and the host example (or a test) drives:
+// it steps frames and sends the engine's messages by name, non-public ones included, the way the
+// engine does; it runs coroutines and delayed calls. Also Time, Debug, Application, Input (fed by
+// the host or a test) and Random.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -182,10 +182,10 @@ namespace UnityEngine
             timers.Add(new Timer { owner = owner, method = method, at = Time.time + delay, rate = rate });
 
         internal static void CancelInvoke(MonoBehaviour owner, string method) =>
-            timers.RemoveAll(t => t.owner == (object)owner && (method == null || t.method == method));
+            timers.RemoveAll(t => t.owner == (object)owner && t.method == method);
 
         internal static bool IsInvoking(MonoBehaviour owner, string method) =>
-            timers.Any(t => t.owner == (object)owner && (method == null || t.method == method));
+            timers.Any(t => t.owner == (object)owner && t.method == method);
 
         private static void RunTimers()
         {
@@ -208,17 +208,11 @@ namespace UnityEngine
             return co;
         }
 
-        internal static void StopCoroutines(MonoBehaviour owner, IEnumerator routine)
-        {
-            foreach (Coroutine co in coroutines.Where(co => co.owner == (object)owner && (routine == null || co.stack.Contains(routine))))
-                co.stopped = true;
-        }
-
         private static void RunCoroutines(bool endOfFrame)
         {
             foreach (Coroutine co in coroutines.ToList())
             {
-                if (co.stopped || co.done || co.owner == null || !co.owner.gameObject.activeInHierarchy) { coroutines.Remove(co); continue; }
+                if (co.done || co.owner == null || !co.owner.gameObject.activeInHierarchy) { coroutines.Remove(co); continue; }
                 if (co.endOfFrame != endOfFrame || Time.frameCount < co.resumeFrame || Time.time + 1e-5f < co.waitUntil || co.waitFor != null && !co.waitFor.done) continue;
                 Advance(co);
             }
@@ -228,7 +222,7 @@ namespace UnityEngine
         private static void Advance(Coroutine co)
         {
             co.endOfFrame = false; co.waitFor = null; co.waitUntil = 0;
-            while (!co.stopped && co.stack.Count > 0)
+            while (co.stack.Count > 0)
             {
                 IEnumerator top = co.stack.Peek();
                 bool more;
@@ -249,32 +243,22 @@ namespace UnityEngine
 
     public static partial class Time
     {
-        public static float time, fixedTime, timeScale = 1f;
+        public static float time, fixedTime;
         public static float deltaTime = 0.02f, fixedDeltaTime = 0.02f;
         public static double timeAsDouble;
         public static int frameCount;
-        public static float unscaledTime => time;
-        public static float unscaledDeltaTime => deltaTime;
-        public static float smoothDeltaTime => deltaTime;
-        public static float realtimeSinceStartup => time;
-        public static double realtimeSinceStartupAsDouble => timeAsDouble;
     }
 
     public static partial class Debug
     {
         public static void Log(object message) => Write(LogType.Log, message);
         public static void Log(object message, Object context) => Write(LogType.Log, message);
-        public static void LogFormat(string format, params object[] args) => Write(LogType.Log, string.Format(format, args));
         public static void LogWarning(object message) => Write(LogType.Warning, message);
         public static void LogWarning(object message, Object context) => Write(LogType.Warning, message);
-        public static void LogWarningFormat(string format, params object[] args) => Write(LogType.Warning, string.Format(format, args));
         public static void LogError(object message) => Write(LogType.Error, message);
         public static void LogError(object message, Object context) => Write(LogType.Error, message);
-        public static void LogErrorFormat(string format, params object[] args) => Write(LogType.Error, string.Format(format, args));
         public static void LogException(Exception exception) => Write(LogType.Exception, exception);
         public static void Assert(bool condition, object message = null) { if (!condition) Write(LogType.Assert, message ?? "Assertion failed"); }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color = default, float duration = 0) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color = default, float duration = 0) { }
 
         /// <summary>To the console (errors and exceptions to standard error), then to Application.logMessageReceived.</summary>
         private static void Write(LogType type, object message)
@@ -292,15 +276,8 @@ namespace UnityEngine
     public static partial class Application
     {
         public static event LogCallback logMessageReceived;
-        public static bool isPlaying => true;
-        public static bool isEditor => false;
         public static bool isBatchMode => true;
-        public static bool isFocused => true;
-        public static bool runInBackground { get; set; } = true;
-        public static int targetFrameRate { get; set; } = -1;
-        public static string persistentDataPath => System.IO.Path.GetTempPath();
         public static string version => "1.0";
-        public static string productName => "Mirror";
         /// <summary>Sends OnApplicationQuit to every live component.</summary>
         public static void Quit() => EngineHost.SendAll("OnApplicationQuit");
         internal static void Raise(string text, LogType type) => logMessageReceived?.Invoke(text, "", type);
@@ -309,7 +286,7 @@ namespace UnityEngine
     /// <summary>Input as the host example or a test feeds it: keys pressed and released, axes set, the mouse moved.</summary>
     public static partial class Input
     {
-        private static readonly HashSet<KeyCode> held = new(), down = new(), up = new();
+        private static readonly HashSet<KeyCode> held = new(), down = new();
         private static readonly Dictionary<string, float> axes = new();
         private static readonly Dictionary<string, KeyCode[]> buttons = new()
         {
@@ -318,25 +295,17 @@ namespace UnityEngine
         };
 
         public static Vector3 mousePosition { get; set; }
-        public static bool anyKey => held.Count > 0;
-        public static bool anyKeyDown => down.Count > 0;
 
         public static void Press(KeyCode key) { if (held.Add(key)) down.Add(key); }
-        public static void Release(KeyCode key) { if (held.Remove(key)) up.Add(key); }
+        public static void Release(KeyCode key) => held.Remove(key);
         public static void SetAxis(string name, float value) => axes[name] = value;
 
         public static bool GetKey(KeyCode key) => held.Contains(key);
         public static bool GetKeyDown(KeyCode key) => down.Contains(key);
-        public static bool GetKeyUp(KeyCode key) => up.Contains(key);
         public static bool GetKey(string name) => GetKey(Parse(name));
         public static bool GetKeyDown(string name) => GetKeyDown(Parse(name));
-        public static bool GetMouseButton(int button) => GetKey(KeyCode.Mouse0 + button);
         public static bool GetMouseButtonDown(int button) => GetKeyDown(KeyCode.Mouse0 + button);
-        public static bool GetMouseButtonUp(int button) => GetKeyUp(KeyCode.Mouse0 + button);
-        public static bool GetButton(string name) => Keys(name).Any(held.Contains);
         public static bool GetButtonDown(string name) => Keys(name).Any(down.Contains);
-        public static bool GetButtonUp(string name) => Keys(name).Any(up.Contains);
-        public static float GetAxisRaw(string name) => GetAxis(name);
 
         /// <summary>A set axis, else from the keys: Horizontal A/D and arrows, Vertical S/W and arrows.</summary>
         public static float GetAxis(string name)
@@ -353,18 +322,16 @@ namespace UnityEngine
 
         private static KeyCode[] Keys(string button) => buttons.TryGetValue(button, out KeyCode[] k) ? k : new KeyCode[0];
         private static KeyCode Parse(string name) => Enum.TryParse(name, true, out KeyCode k) ? k : KeyCode.None;
-        internal static void EndFrame() { down.Clear(); up.Clear(); }
-        internal static void Reset() { held.Clear(); down.Clear(); up.Clear(); axes.Clear(); mousePosition = default; }
+        internal static void EndFrame() => down.Clear();
+        internal static void Reset() { held.Clear(); down.Clear(); axes.Clear(); mousePosition = default; }
     }
 
     public static partial class Random
     {
         private static System.Random rng = new System.Random(1);
-        public static void InitState(int seed) => rng = new System.Random(seed);
         public static float value => (float)rng.NextDouble();
         public static float Range(float min, float max) => min + (max - min) * value;
         public static int Range(int min, int max) => max <= min ? min : rng.Next(min, max);
-        public static Vector3 onUnitSphere => insideUnitSphere.normalized is var n && n == Vector3.zero ? Vector3.up : n;
         public static Vector3 insideUnitSphere
         {
             get
@@ -374,7 +341,6 @@ namespace UnityEngine
                 return v;
             }
         }
-        public static Vector2 insideUnitCircle { get { Vector3 v = insideUnitSphere; return new Vector2(v.x, v.y); } }
         public static Quaternion rotation => Quaternion.Euler(Range(0f, 360f), Range(0f, 360f), Range(0f, 360f));
     }
 }

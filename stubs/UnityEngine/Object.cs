@@ -1,6 +1,6 @@
-// Stand-in for the game engine (UnityEngine), written from the callers in 001-005; the engine is a
-// host this machine lacks. Objects, game objects, components and transforms; EngineHost.cs sends
-// the engine's messages and steps the frames. Every engine object wraps a native object
+// Stand-in for the game engine (UnityEngine), the host that loads the parts, written from the
+// callers in 001-005. Objects, game objects, components and transforms; EngineHost.cs sends the
+// engine's messages and steps the frames. Every engine object wraps a native object
 // (Il2CppSystem.Object) and has an (IntPtr) and a parameterless constructor.
 using System;
 using System.Collections.Generic;
@@ -111,7 +111,6 @@ namespace UnityEngine
         }
 
         public static T FindObjectOfType<T>() where T : Object => FindObjectsOfType<T>().FirstOrDefault();
-        public static T FindFirstObjectByType<T>() where T : Object => FindObjectOfType<T>();
         public static T[] FindObjectsOfType<T>() where T : Object => FindObjectsOfType<T>(false);
         /// <summary>With includeInactive, also what lies on inactive scene objects (never a prefab's).</summary>
         public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object =>
@@ -231,8 +230,6 @@ namespace UnityEngine
             }
             return null;
         }
-        public static GameObject FindWithTag(string tag) => EngineHost.objects.FirstOrDefault(g => g.activeInHierarchy && g.tag == tag);
-        public static GameObject[] FindGameObjectsWithTag(string tag) => EngineHost.objects.Where(g => g.activeInHierarchy && g.tag == tag).ToArray();
     }
 
     /// <summary>What is attached to a game object.</summary>
@@ -292,15 +289,10 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(System.Collections.IEnumerator routine) => EngineHost.StartCoroutine(this, routine);
         public Coroutine StartCoroutine(string methodName) => StartCoroutine((System.Collections.IEnumerator)EngineHost.Call(this, methodName));
-        public void StopCoroutine(Coroutine routine) { if (routine != null) routine.stopped = true; }
-        public void StopCoroutine(System.Collections.IEnumerator routine) => EngineHost.StopCoroutines(this, routine);
-        public void StopAllCoroutines() => EngineHost.StopCoroutines(this, null);
         public void Invoke(string methodName, float time) => EngineHost.AddInvoke(this, methodName, time, -1);
         public void InvokeRepeating(string methodName, float time, float repeatRate) => EngineHost.AddInvoke(this, methodName, time, repeatRate);
-        public void CancelInvoke() => EngineHost.CancelInvoke(this, null);
         public void CancelInvoke(string methodName) => EngineHost.CancelInvoke(this, methodName);
         public bool IsInvoking(string methodName) => EngineHost.IsInvoking(this, methodName);
-        public static void print(object message) => Debug.Log(message);
     }
 
     /// <summary>Position, rotation and scale, relative to the parent.</summary>
@@ -317,8 +309,6 @@ namespace UnityEngine
         public Vector3 localScale { get; set; } = Vector3.one;
         public Transform parent { get => parentTransform; set => SetParent(value); }
         public Transform root => parentTransform == null ? this : parentTransform.root;
-        public int childCount => children.Count;
-        public Transform GetChild(int index) => children[index];
         public IEnumerator<Transform> GetEnumerator() => children.ToList().GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
@@ -345,8 +335,6 @@ namespace UnityEngine
             Vector3 s = lossyScale, local = Quaternion.Inverse(rotation) * (p - position);
             return new Vector3(s.x == 0 ? 0 : local.x / s.x, s.y == 0 ? 0 : local.y / s.y, s.z == 0 ? 0 : local.z / s.z);
         }
-        public Vector3 TransformDirection(Vector3 d) => rotation * d;
-        public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
 
         public void SetParent(Transform p) => SetParent(p, true);
         public void SetParent(Transform p, bool worldPositionStays)
@@ -357,7 +345,6 @@ namespace UnityEngine
             p?.children.Add(this);
             if (worldPositionStays) { position = pos; rotation = rot; }
         }
-        public void SetPositionAndRotation(Vector3 p, Quaternion r) { position = p; rotation = r; }
         public void Translate(Vector3 d) => position += rotation * d;
         public void Translate(float x, float y, float z) => Translate(new Vector3(x, y, z));
         public void Rotate(Vector3 eulers) => localRotation = localRotation * Quaternion.Euler(eulers);
@@ -381,6 +368,5 @@ namespace UnityEngine
         public RectTransform(IntPtr pointer) : base(pointer) { }
         public RectTransform() { }
         public Vector2 anchoredPosition { get; set; }
-        public Vector2 sizeDelta { get; set; }
     }
 }

@@ -17,7 +17,6 @@ namespace UnityEngine
         public Vector3 angularVelocity { get; set; }
         public float mass { get; set; } = 1;
         public bool isKinematic { get; set; }
-        public bool IsSleeping() => linearVelocity == Vector3.zero && angularVelocity == Vector3.zero;
         public void Sleep() { linearVelocity = Vector3.zero; angularVelocity = Vector3.zero; }
 
         public void AddForce(Vector3 force, ForceMode mode = ForceMode.Force)
@@ -99,8 +98,6 @@ namespace UnityEngine
             if (ignore) ignored.Add((a, b)); else ignored.Remove((a, b));
         }
 
-        public static bool GetIgnoreCollision(Collider a, Collider b) => ignored.Contains((a, b)) || ignored.Contains((b, a));
-
         public static bool Raycast(Ray ray, out RaycastHit hit) => Raycast(ray, out hit, float.PositiveInfinity);
 
         /// <summary>The nearest active collider whose bounds the ray enters within maxDistance.</summary>
@@ -151,7 +148,6 @@ namespace UnityEngine
         public Camera(IntPtr pointer) : base(pointer) { }
         public Camera() { }
         public float farClipPlane { get; set; } = 1000;
-        public float nearClipPlane { get; set; } = 0.3f;
         public float fieldOfView { get; set; } = 60;
 
         /// <summary>The first enabled camera tagged MainCamera, else (scenes here carry no tags) the first enabled camera.</summary>
@@ -200,9 +196,7 @@ namespace UnityEngine
         private readonly Dictionary<int, Vector3> points = new();
         public LineRenderer(IntPtr pointer) : base(pointer) { }
         public LineRenderer() { }
-        public int positionCount { get; set; } = 2;
         public void SetPosition(int index, Vector3 position) => points[index] = position;
-        public Vector3 GetPosition(int index) => points.TryGetValue(index, out Vector3 p) ? p : default;
     }
 
     public partial class TextMesh : Component
@@ -284,6 +278,5 @@ namespace UnityEngine.UI
     {
         public Toggle(IntPtr pointer) : base(pointer) { }
         public Toggle() { }
-        public bool isOn { get; set; }
     }
 }

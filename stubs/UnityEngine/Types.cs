@@ -1,5 +1,5 @@
-// Stand-in for the game engine (UnityEngine), written from the callers in 001-005; the engine is a
-// host this machine lacks. Enums, yield instructions, attributes, colliders (bounds only: no physics
+// Stand-in for the game engine (UnityEngine), the host that loads the parts, written from the
+// callers in 001-005. Enums, yield instructions, attributes, colliders (bounds only: no physics
 // solver; the host or a test sends trigger, collision and mouse messages), events, scenes by name
 // and the immediate-mode GUI (no renderer: labels draw nothing, buttons are never pressed).
 using System;
@@ -48,7 +48,7 @@ namespace UnityEngine
     {
         internal MonoBehaviour owner;
         internal readonly Stack<System.Collections.IEnumerator> stack = new();
-        internal bool stopped, done, endOfFrame;
+        internal bool done, endOfFrame;
         internal int resumeFrame;
         internal float waitUntil;
         internal Coroutine waitFor;
@@ -61,9 +61,6 @@ namespace UnityEngine
     {
         public AsyncOperation(IntPtr pointer) : base(pointer) { }
         public AsyncOperation() { }
-        public bool isDone => true;
-        public float progress => 1;
-        public bool allowSceneActivation { get; set; } = true;
     }
 
     [AttributeUsage(AttributeTargets.Field)] public class PropertyAttribute : Attribute { }
@@ -78,7 +75,6 @@ namespace UnityEngine
     public sealed partial class DisallowMultipleComponent : Attribute { }
     public sealed partial class RequireComponent : Attribute { public RequireComponent(Type type) { } }
     public sealed partial class HelpURLAttribute : Attribute { public HelpURLAttribute(string url) { } }
-    public sealed partial class ExecuteInEditMode : Attribute { }
     public sealed partial class DefaultExecutionOrder : Attribute { public DefaultExecutionOrder(int order) { } }
 
     /// <summary>Bounds for the engine's callbacks; nothing here moves or collides by itself.</summary>
@@ -147,13 +143,6 @@ namespace UnityEngine
     {
         public static void Label(string text, params object[] options) { }
         public static bool Button(string text, params object[] options) => false;
-        public static string TextField(string text, params object[] options) => text;
-        public static void BeginArea(Rect screenRect) { }
-        public static void EndArea() { }
-        public static void BeginHorizontal(params object[] options) { }
-        public static void EndHorizontal() { }
-        public static void BeginVertical(params object[] options) { }
-        public static void EndVertical() { }
         public static void Space(float pixels) { }
     }
 }
@@ -171,8 +160,6 @@ namespace UnityEngine.Events
         public UnityEvent(IntPtr pointer) : base(pointer) { }
         public UnityEvent() { }
         public void AddListener(UnityAction call) => listeners.Add(call);
-        public void RemoveListener(UnityAction call) => listeners.Remove(call);
-        public void RemoveAllListeners() => listeners.Clear();
         public void Invoke() { foreach (UnityAction a in listeners.ToList()) a(); }
     }
 
@@ -182,8 +169,6 @@ namespace UnityEngine.Events
         public UnityEvent(IntPtr pointer) : base(pointer) { }
         public UnityEvent() { }
         public void AddListener(UnityAction<T0> call) => listeners.Add(call);
-        public void RemoveListener(UnityAction<T0> call) => listeners.Remove(call);
-        public void RemoveAllListeners() => listeners.Clear();
         public void Invoke(T0 arg) { foreach (UnityAction<T0> a in listeners.ToList()) a(arg); }
     }
 }
@@ -205,9 +190,6 @@ namespace UnityEngine.SceneManagement
         internal Scene(string name) { sceneName = name; }
         public string name => sceneName;
         public bool IsValid() => sceneName != null;
-        public bool isLoaded => sceneName != null && (SceneManager.loaded.Contains(sceneName) || sceneName == "DontDestroyOnLoad");
-        public int buildIndex => SceneManager.loaded.IndexOf(sceneName);
-        public GameObject[] GetRootGameObjects() { string n = sceneName; return EngineHost.objects.Where(g => g.transform.parent == null && g.scene.name == n).ToArray(); }
         public static bool operator ==(Scene a, Scene b) => a.sceneName == b.sceneName;
         public static bool operator !=(Scene a, Scene b) => a.sceneName != b.sceneName;
         public bool Equals(Scene o) => this == o;
@@ -264,8 +246,6 @@ namespace UnityEngine.SceneManagement
             sceneUnloaded?.Invoke(new Scene(name));
             return new AsyncOperation();
         }
-
-        public static void MoveGameObjectToScene(GameObject go, Scene scene) { go.sceneName = scene.name; go.keepOnLoad = false; }
 
         internal static void Reset() { active = FirstScene; loaded.Clear(); loaded.Add(FirstScene); }
     }

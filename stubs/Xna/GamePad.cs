@@ -1,6 +1,6 @@
-// Stand-in for the Xbox 360 gamepad, a device this machine lacks. It sits in the game's namespace,
-// so Game1's GamePad.GetState binds here ahead of MonoGame's. A connected pad is used as it is;
-// otherwise pad One is built from the keyboard:
+// Stand-in for the Xbox 360 gamepad. It sits in the game's namespace, so Game1's GamePad.GetState
+// binds here ahead of MonoGame's. A connected pad is used as it is; otherwise pad One is built from
+// the keyboard:
 //   arrows = left stick and D-pad, I/J/K/L = right stick, A/B/X/Y = buttons A/B/X/Y,
 //   Enter = Start, Escape or Backspace = Back, Q/E = LB/RB, Left Shift or Z = left trigger.
 using System;

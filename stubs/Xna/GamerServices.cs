@@ -1,7 +1,7 @@
 // Stand-in for the Xbox LIVE gamer services host (XNA 4.0 Microsoft.Xna.Framework.GamerServices),
-// which MonoGame lacks and this machine cannot reach. One local gamer profile is signed in on pad
-// One and is not signed in to LIVE. The game is unpaid: Guide.IsTrialMode answers true and the
-// marketplace buys nothing. Message boxes print their text and complete at once.
+// which MonoGame lacks. One local gamer profile is signed in on pad One and is not signed in to
+// LIVE. The game is unpaid: Guide.IsTrialMode answers true and the marketplace buys nothing.
+// Message boxes print their text and complete at once.
 using System;
 using System.Collections.Generic;
 using System.Threading;

@@ -74,7 +74,7 @@ namespace Part002.Tests
             Assert.False(ServerSpatialAoiGrid.cellByNetId.ContainsKey(goneId));
             Assert.Equal(2, ServerSpatialAoiGrid.cellByNetId.Count);
 
-            NetworkServer.UnSpawn(b.gameObject);  // still alive, no longer spawned: not returned
+            NetworkServer.Destroy(b.gameObject);  // alive until the frame ends, no longer spawned: not returned
             Assert.Empty(ServerSpatialAoiGrid.GetNearby(Vector3.zero, 100));
 
             ServerSpatialAoiGrid.Clear();

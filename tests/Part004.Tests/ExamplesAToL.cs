@@ -203,13 +203,11 @@ namespace Part004.Tests
             }
             Assert.Equal(5000f, white.rigidBody.linearVelocity.magnitude, 1);
 
-            MemoryTransport.Peer peer = World.Join();
             white.rigidBody.Sleep();
-            uint netId = ball.GetComponent<NetworkIdentity>().netId;
-            peer.SendCommand(netId, 0, "CmdApplyForce", new MemoryTransport.MethodArgs(new Vector3(float.NaN, 0, 0)));
+            EngineHost.Send(white, "CmdApplyForce", new Vector3(float.NaN, 0, 0));
             EngineHost.Step();
             Assert.Equal(Vector3.zero, white.rigidBody.linearVelocity);
-            peer.SendCommand(netId, 0, "CmdApplyForce", new MemoryTransport.MethodArgs(new Vector3(0, 0, 9000)));
+            EngineHost.Send(white, "CmdApplyForce", new Vector3(0, 0, 9000));
             EngineHost.Step();
             Assert.Equal(5000f, white.rigidBody.linearVelocity.z, 1);
 
@@ -430,7 +428,7 @@ namespace Part004.Tests
             ClientCube cube = go.GetComponent<ClientCube>();
             cube.render = go.GetComponent<MeshRenderer>();
             cube.interpolate = false;
-            cube.hitColor = Color.green;
+            cube.hitColor = new Color(0, 1, 0);
             go.SetActive(true);
             ServerCube server = new GameObject("ServerCube", typeof(ServerCube)).GetComponent<ServerCube>();
             server.client = cube;
@@ -450,7 +448,7 @@ namespace Part004.Tests
             var hits = new List<TryHitMsg>();
             NetworkServer.RegisterHandler<TryHitMsg>((conn, msg) => hits.Add(msg));
             EngineHost.Send(cube, "OnMouseDown");
-            Assert.Equal(Color.green, cube.render.material.color);
+            Assert.Equal(new Color(0, 1, 0), cube.render.material.color);
             EngineHost.Step();
             Near(new Vector3(1, 2, 3), Assert.Single(hits).position);
             EngineHost.Step(30);

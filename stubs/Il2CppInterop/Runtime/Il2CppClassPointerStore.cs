@@ -2,7 +2,6 @@
 // the callers in 001-004.
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Runtime.StandIn;
 
 namespace Il2CppInterop.Runtime
 {
@@ -35,7 +34,6 @@ namespace Il2CppInterop.Runtime
             set
             {
                 nativeClassPtr = value;
-                NativeRuntime.Bind(value, typeof(T));
             }
         }
     }

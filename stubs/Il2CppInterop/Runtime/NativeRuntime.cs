@@ -1,7 +1,7 @@
-// Stand-in for the game's native runtime (IL2CPP), written from the callers in 001-004; the native
-// runtime is a host this machine lacks. It models just enough for the wrappers' own pointer code to
-// run: classes, nested types, generic instances, fields and methods are distinct non-zero handles,
-// objects are real zeroed memory, and calls into native code are recorded instead of run.
+// Stand-in for the game's native runtime (IL2CPP), which runs the wrapped code, written from the
+// callers in 001-004. It models just enough for the wrappers' own pointer code to run: classes,
+// nested types, generic instances, fields and methods are distinct non-zero handles, objects are
+// real zeroed memory, and calls into native code are recorded instead of run.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -34,13 +34,12 @@ namespace Il2CppInterop.Runtime.StandIn
         /// <summary>One call that reached <c>il2cpp_runtime_invoke</c>.</summary>
         public sealed class Invocation
         {
-            internal Invocation(IntPtr method, IntPtr instance, IntPtr argsPointer, IntPtr[] args, byte[][] argData)
+            internal Invocation(IntPtr method, IntPtr instance, IntPtr argsPointer, IntPtr[] args)
             {
                 Method = method;
                 Instance = instance;
                 ArgsPointer = argsPointer;
                 Args = args;
-                ArgData = argData;
             }
 
             /// <summary>The method handle, as <c>GetIl2CppMethodByToken</c> gave it.</summary>
@@ -58,18 +57,6 @@ namespace Il2CppInterop.Runtime.StandIn
             /// address of the value for a value argument.
             /// </summary>
             public IntPtr[] Args { get; }
-
-            /// <summary>For each of <see cref="Args"/>, a copy of the <see cref="SlotSize"/> bytes it pointed to at the call.</summary>
-            public byte[][] ArgData { get; }
-
-            /// <summary>Reads argument <paramref name="index"/> as a value of type <typeparamref name="T"/>, as it was at the call.</summary>
-            public T ArgValue<T>(int index) where T : unmanaged
-            {
-                fixed (byte* data = ArgData[index])
-                {
-                    return *(T*)data;
-                }
-            }
         }
 
         private sealed class ClassInfo
@@ -114,7 +101,6 @@ namespace Il2CppInterop.Runtime.StandIn
         private static readonly Dictionary<(IntPtr, int), IntPtr> MethodsByToken = new();
         private static readonly Dictionary<(IntPtr, string), IntPtr> MethodsByName = new();
         private static readonly Dictionary<IntPtr, MethodInfo> Methods = new();
-        private static readonly Dictionary<IntPtr, Type> ManagedTypes = new();
         private static readonly List<Invocation> InvocationLog = new();
 
         [ThreadStatic]
@@ -363,17 +349,11 @@ namespace Il2CppInterop.Runtime.StandIn
             {
                 int count = args == null ? 0 : Method(method).ParameterCount;
                 var entries = new IntPtr[count];
-                var data = new byte[count][];
                 for (int i = 0; i < count; i++)
                 {
                     entries[i] = (IntPtr)args[i];
-                    data[i] = new byte[SlotSize];
-                    if (args[i] != null)
-                    {
-                        Marshal.Copy(entries[i], data[i], 0, SlotSize);
-                    }
                 }
-                InvocationLog.Add(new Invocation(method, obj, (IntPtr)args, entries, data));
+                InvocationLog.Add(new Invocation(method, obj, (IntPtr)args, entries));
             }
             return IntPtr.Zero;
         }
@@ -450,27 +430,6 @@ namespace Il2CppInterop.Runtime.StandIn
             IntPtr obj = (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(size, HeaderSize + SlotSize));
             *(IntPtr*)obj = klass;
             return obj;
-        }
-
-        /// <summary>Remembers which managed wrapper type a class handle was stored for.</summary>
-        internal static void Bind(IntPtr klass, Type managedType)
-        {
-            if (klass == IntPtr.Zero)
-            {
-                return;
-            }
-            lock (Gate)
-            {
-                ManagedTypes[klass] = managedType;
-            }
-        }
-
-        internal static Type ManagedTypeOf(IntPtr klass)
-        {
-            lock (Gate)
-            {
-                return ManagedTypes.TryGetValue(klass, out Type type) ? type : null;
-            }
         }
 
         private static IntPtr NewClass(ClassInfo info)
