@@ -54,16 +54,17 @@ Png("mirovia_logo", Rect(128, 16, 0xFFFFFF, 0.8));
 // One small picture per level, each its own hue, so the collection and slide show tell them apart.
 for (int i = 0; i < 81; i++) Png("backs/back (" + i + ")", Rect(16, 9, Hue(i / 81.0), 1));
 
-// ---- sound: 0.25 s of silence, 16-bit mono 22050 Hz ----
+// ---- sound: silence, 16-bit mono 22050 Hz: 32 samples for the sound effect, 0.1 s for the cues
+// (a cue leaves the engine's active cues when its wave ends; the game's tests look for it there) ----
 const int Rate = 22050;
-byte[] silence = new byte[Rate / 4 * 2];
+byte[] silence = new byte[32 * 2], cueSilence = new byte[Rate / 10 * 2];
 File.WriteAllBytes(Path.Combine(src, "silence.wav"), Wav(new byte[Rate * 2 * 2]));
 
 Xnb("boom", new[] { "Microsoft.Xna.Framework.Content.SoundEffectReader" }, w =>
 {
     w.Write(18); w.Write(WaveFormat());
     w.Write(silence.Length); w.Write(silence);
-    w.Write(0); w.Write(silence.Length / 2); w.Write(250);
+    w.Write(0); w.Write(silence.Length / 2); w.Write(silence.Length / 2 * 1000 / Rate);
 });
 foreach (string song in new[] { "music_title", "music_game" })
     Xnb(song, new[] { "Microsoft.Xna.Framework.Content.SongReader", "Microsoft.Xna.Framework.Content.Int32Reader" }, w =>
@@ -104,9 +105,9 @@ byte[] Xwb()
     b.Len(seg[0] + 4, b.Pos - bank);
     int meta = b.Pos; b.Fill(seg[1]);
     uint format = 0u | (1u << 2) | ((uint)Rate << 5) | (2u << 23) | (1u << 31);
-    b.U32(0); b.U32(format); b.U32(0); b.U32((uint)silence.Length); b.U32(0); b.U32(0);
+    b.U32(0); b.U32(format); b.U32(0); b.U32((uint)cueSilence.Length); b.U32(0); b.U32(0);
     b.Len(seg[1] + 4, b.Pos - meta);
-    int data = b.Pos; b.Fill(seg[4]); b.Raw(silence);
+    int data = b.Pos; b.Fill(seg[4]); b.Raw(cueSilence);
     b.Len(seg[4] + 4, b.Pos - data);
     return b.Bytes();
 }
