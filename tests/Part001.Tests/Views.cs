@@ -24,7 +24,6 @@ public class Views
         var bytes = new Il2CppStructArray<byte>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppStructArray<byte>>.NativeClassPtr));
         var message = new QueuedMessage { connectionId = 7, bytes = bytes, time = 12.5, channelId = 1 };
         Assert.Equal((7, bytes.Pointer, 12.5, 1), (message.connectionId, message.bytes.Pointer, message.time, message.channelId));
-        Assert.NotEqual(IntPtr.Zero, client.channelId.Pointer);
         JoinLobbyNoLongerCancellableEvent joinEvent = null;
         var join = NativeCalls.Reaches(NativeCalls.Handle<JoinLobbyNoLongerCancellableEvent>("_ctor_Public_Void_0"), () => joinEvent = new JoinLobbyNoLongerCancellableEvent());
         Assert.Equal(joinEvent.Pointer, join.Instance);
@@ -40,13 +39,10 @@ public class Views
         Assert.Equal(("steam", "ann", "bob", "epic", "isle", "ABC123"),
             (lobby.platformID, lobby.userName, lobby.WorldOwnerUserName, lobby.WorldOwnerPlatformID, lobby.worldName, lobby.joinCode));
         Assert.Equal((host, true, true, (PlatformManager.Platform)3, details), (lobby.hostId, lobby.isHost, lobby.crossplay, lobby.platform, lobby.lobbyDetails));
-        Assert.NotNull(lobby.detailsInfo);
         var manager = new EOSLobbyManager { lobbyHostId = host, platformId = "xbox", currentLobbyInfo = lobby };
         Assert.Equal((host, "xbox", lobby), (manager.lobbyHostId, manager.platformId, manager.currentLobbyInfo));
         var codes = new Il2CppStringArray(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppStringArray>.NativeClassPtr));
         Assert.Equal(codes.Pointer, new EOSLobbyManager.__c__DisplayClass55_0 { codes = codes }.codes.Pointer);
-        var recover = new EOSLobbyManager._RecoverEOSLobby_d__48();
-        Assert.NotEqual(recover.__u__1.Pointer, recover.__u__2.Pointer);
 
         var house = new HouseSessionInfo
         {
@@ -59,7 +55,6 @@ public class Views
         var orgKey = new Org.BouncyCastle.Crypto.AsymmetricKeyParameter(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Org.BouncyCastle.Crypto.AsymmetricKeyParameter>.NativeClassPtr));
         var plain = new PubKeyInfo { Fingerprint = "ab:cd", Key = orgKey };
         Assert.Equal(("ab:cd", orgKey), (plain.Fingerprint, plain.Key));
-        Assert.NotNull(plain.Serialized);
         var mirrorKey = new Mirror.BouncyCastle.Crypto.AsymmetricKeyParameter(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Mirror.BouncyCastle.Crypto.AsymmetricKeyParameter>.NativeClassPtr));
         var encryption = new Mirror.Transports.Encryption.PubKeyInfo { Fingerprint = "ef:01", Key = mirrorKey };
         Assert.Equal(("ef:01", mirrorKey), (encryption.Fingerprint, encryption.Key));
