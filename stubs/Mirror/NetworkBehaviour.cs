@@ -226,28 +226,23 @@ namespace Mirror
                 if (includeOwner || conn != connectionToClient) conn.Send(msg);
         }
 
-        /// <summary>The arguments by the method's parameter types; connection parameters are not sent (the receiver fills them).</summary>
+        /// <summary>The arguments by the method's parameter types (a missing one as its default).</summary>
         internal static byte[] Pack(MethodInfo m, object[] args)
         {
             var w = new NetworkWriter();
-            int i = 0;
-            foreach (ParameterInfo p in m.GetParameters())
-            {
-                if (typeof(NetworkConnection).IsAssignableFrom(p.ParameterType)) { if (args.Length > i && args[i] is NetworkConnection) i++; continue; }
-                w.Write(p.ParameterType, i < args.Length ? args[i] : p.DefaultValue);
-                i++;
-            }
+            ParameterInfo[] ps = m.GetParameters();
+            for (int i = 0; i < ps.Length; i++) w.Write(ps[i].ParameterType, i < args.Length ? args[i] : ps[i].DefaultValue);
             return w.ToArray();
         }
 
-        /// <summary>Runs a sent call: finds the method by name and attribute, reads its arguments, honours the guards.</summary>
-        internal void Run<TAttribute>(string method, byte[] payload, NetworkConnection connection) where TAttribute : Attribute
+        /// <summary>Runs a sent [ClientRpc]: finds the method by name, reads its arguments, honours the guards.</summary>
+        internal void RunClientRpc(string method, byte[] payload)
         {
-            MethodInfo m = Method(method, x => x.IsDefined(typeof(TAttribute)));
-            if (m == null) { Debug.LogWarning($"No {typeof(TAttribute).Name} {method} on {GetType().Name}"); return; }
+            MethodInfo m = Method(method, x => x.IsDefined(typeof(ClientRpcAttribute)));
+            if (m == null) { Debug.LogWarning($"No ClientRpc {method} on {GetType().Name}"); return; }
             if (m.GetCustomAttributes(true).OfType<IMessageGuard>().Any(g => !g.Allows(this))) return;
             var reader = new NetworkReader(payload);
-            object[] args = m.GetParameters().Select(p => typeof(NetworkConnection).IsAssignableFrom(p.ParameterType) ? connection : reader.Read(p.ParameterType)).ToArray();
+            object[] args = m.GetParameters().Select(p => reader.Read(p.ParameterType)).ToArray();
             try { m.Invoke(this, args); }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
         }

@@ -174,7 +174,7 @@ namespace Mirror
         private static void OnRpc(RpcMessage msg)
         {
             if (!spawned.TryGetValue(msg.netId, out NetworkIdentity identity) || msg.componentIndex >= identity.NetworkBehaviours.Length) return;
-            identity.NetworkBehaviours[msg.componentIndex].Run<ClientRpcAttribute>(msg.functionName, msg.payload, connection);
+            identity.NetworkBehaviours[msg.componentIndex].RunClientRpc(msg.functionName, msg.payload);
         }
 
         private static void OnChangeOwner(ChangeOwnerMessage msg)

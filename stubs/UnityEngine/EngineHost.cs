@@ -328,7 +328,7 @@ namespace UnityEngine
 
     public static partial class Random
     {
-        private static System.Random rng = new System.Random(1);
+        private static readonly System.Random rng = new System.Random(1);
         public static float value => (float)rng.NextDouble();
         public static float Range(float min, float max) => min + (max - min) * value;
         public static int Range(int min, int max) => max <= min ? min : rng.Next(min, max);
