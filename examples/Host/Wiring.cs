@@ -19,7 +19,7 @@ static class Wiring
 
     /// <summary>
     /// --object Path[:Type,Type]: a scene object (or, under "Player/", a part of the player prefab; under "Prefabs/", a further prefab), with components;
-    /// then each --set Path.member=value; then the scene objects (those given first and the new ones) wake, as a loaded scene's do
+    /// then each --set Path.member=value; then the scene objects (those given first and the new ones) not set inactive wake, as a loaded scene's do
     /// after its values are set. One with a NetworkIdentity gets a scene id and waits, inactive, for its spawn, as the editor leaves it.
     /// </summary>
     public static void Build(IEnumerable<GameObject> scene, IEnumerable<string> objects, IEnumerable<string> sets, GameObject prefab, Func<string, Type> find)
@@ -60,9 +60,9 @@ static class Wiring
         foreach (GameObject go in woken)
         {
             if (go.GetComponent<Mirror.NetworkIdentity>() is Mirror.NetworkIdentity id) id.sceneId = 1UL << 63 | (uint)go.GetInstanceID();
-            else go.SetActive(!hidden.Contains(go));
+            else if (!hidden.Contains(go)) go.SetActive(true);
         }
-        foreach (GameObject go in hidden) go.SetActive(false);
+        foreach (GameObject go in hidden.Except(woken)) go.SetActive(false);
     }
 
     /// <summary>--click F:Path presses the object's button; --send F:Path.Message[=Path|x,y,z] sends a message by name (a trigger gets the other object's collider, a collision its Collision, or a vector).</summary>

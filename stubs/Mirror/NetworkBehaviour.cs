@@ -80,6 +80,9 @@ namespace Mirror
                 try { call(nb); } catch (Exception e) { Debug.LogException(e); }
         }
 
+        /// <summary>Destroyed other than through NetworkServer.Destroy (a scene load, Object.Destroy): the server unspawns it all the same; it keeps its netId, by which the parts drop the dead.</summary>
+        private void OnDestroy() { if (isServer) { uint id = netId; NetworkServer.Unspawn(gameObject, false); netId = id; } }
+
         public void RemoveClientAuthority()
         {
             NetworkConnectionToClient owner = connectionToClient;

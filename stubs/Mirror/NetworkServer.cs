@@ -191,7 +191,7 @@ namespace Mirror
         public static void Destroy(GameObject obj) => Unspawn(obj, true);
 
         /// <summary>Client and server stop callbacks, observers told, the object forgotten (and destroyed).</summary>
-        private static void Unspawn(GameObject obj, bool destroy)
+        internal static void Unspawn(GameObject obj, bool destroy)
         {
             NetworkIdentity identity = obj != null ? obj.GetComponent<NetworkIdentity>() : null;
             if (identity == null || !identity.isSpawned || !spawned.ContainsKey(identity.netId)) { if (destroy && obj != null) UnityEngine.Object.Destroy(obj); return; }

@@ -192,6 +192,12 @@ namespace Part004.Tests
             // The other clients are told, and the server forgets it.
             Assert.Contains(other.Received<ObjectDestroyMessage>(), d => d.netId == netId);
             Assert.False(NetworkServer.spawned.ContainsKey(netId));
+            // One destroyed other than through NetworkServer.Destroy (here the host's player) is unspawned all the same.
+            uint hostId = NetworkClient.localPlayer.netId;
+            UnityEngine.Object.Destroy(NetworkClient.localPlayer.gameObject);
+            EngineHost.Step();
+            Assert.Contains(other.Received<ObjectDestroyMessage>(), d => d.netId == hostId);
+            Assert.False(NetworkServer.spawned.ContainsKey(hostId));
         }
 
         [Fact]
