@@ -122,7 +122,7 @@ namespace EpicTransport
             OnDisconnected = null;
             OnReceivedData = null;
 
-            EosStatic.sessionConnection.Disconnect();
+            EosStatic.sessionConnection?.Disconnect();
         }
 
         private void SetConnectedComplete()
