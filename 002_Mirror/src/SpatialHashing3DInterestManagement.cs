@@ -58,6 +58,9 @@ namespace Mirror
                 return;
             }
 
+            if(identity.connectionToClient.identity == null)
+                return;
+
             Il2CppSystem.Collections.Generic.List<NetworkConnectionToClient>.Enumerator it = default;
             // The ring argument is 0 here, so which cells are read around the owner's cell depends
             // on Utils.Generic3DBounds.

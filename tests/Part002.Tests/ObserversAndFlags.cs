@@ -151,6 +151,15 @@ namespace Part002.Tests
             var seen = new Il2CppSystem.Collections.Generic.HashSet<NetworkConnectionToClient>();
             aoi.OnRebuildObservers(hostPlayer, seen);
             Assert.Equal((1, true), (seen.Count, seen.Contains(host)));
+
+            MemoryTransport.Peer late = ((MemoryTransport)Transport.active).Attach();
+            EngineHost.Step();
+            NetworkConnectionToClient lateConnection = NetworkServer.connections[late.connectionId];
+            var owned = new GameObject("owned", typeof(NetworkIdentity));
+            NetworkServer.Spawn(owned, lateConnection);  // before the connection has a player
+            seen = new Il2CppSystem.Collections.Generic.HashSet<NetworkConnectionToClient>();
+            aoi.OnRebuildObservers(owned.GetComponent<NetworkIdentity>(), seen);
+            Assert.Equal((1, true), (seen.Count, seen.Contains(lateConnection)));
         }
 
         [Fact]
