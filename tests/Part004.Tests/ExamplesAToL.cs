@@ -55,7 +55,7 @@ namespace Part004.Tests
         }
 
         [Fact]
-        public void AdditiveLevels_fade_steps_the_alpha_each_frame_and_the_player_turns_and_walks()
+        public void AdditiveLevels_fade_lasts_its_time_and_the_player_turns_and_walks()
         {
             EngineHost.Reset();
             var go = new GameObject("Fade", typeof(Image), typeof(FadeInOut));
@@ -63,12 +63,14 @@ namespace Part004.Tests
             fade.panelImage = go.GetComponent<Image>();
             fade.fadeInTime = 2;
             fade.StartCoroutine(fade.FadeIn());
-            var alphas = new List<float> { fade.panelImage.color.a };
-            for (int i = 0; i < 4; i++) { EngineHost.Step(); alphas.Add(fade.panelImage.color.a); }
-            Assert.Equal(new[] { 0.75f, 0.5f, 0.25f, 0f, 0f }, alphas);
+            EngineHost.Step(49);
+            Assert.Equal(0.5f, fade.panelImage.color.a, 3);
+            Assert.True(fade.isFading);
+            EngineHost.Step(52);
+            Assert.Equal(0f, fade.panelImage.color.a);
             Assert.False(fade.isFading);
             fade.StartCoroutine(fade.FadeOut());
-            Assert.Equal(1f, fade.panelImage.color.a);
+            Assert.Equal(Time.deltaTime, fade.panelImage.color.a, 3);
 
             NetworkManager m = World.Start<NetworkManager>(typeof(CharacterController), typeof(PlayerController));
             m.playerPrefab.GetComponent<PlayerController>().characterController = m.playerPrefab.GetComponent<CharacterController>();

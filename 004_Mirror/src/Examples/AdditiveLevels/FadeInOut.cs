@@ -47,9 +47,6 @@ namespace Mirror.Examples.AdditiveLevels
             {
                 Color color = panelImage.color;
                 float elapsedTime = 0f;
-                // The step is added once per frame, not scaled by frame time. For example, a
-                // duration of 2 gives a step of 0.5, so the fade takes 4 frames.
-                float fixedDeltaTime = 1f / duration;
 
                 // Stays true only while the loop runs, so callers can poll it.
                 isFading = true;
@@ -57,7 +54,9 @@ namespace Mirror.Examples.AdditiveLevels
                 // Allows for both Time.fixedDeltaTime or Time.deltaTime depending on the call
                 while (elapsedTime < duration)
                 {
-                    elapsedTime += fixedDeltaTime;
+                    // Elapsed time advances by the frame time each frame, so the fade lasts
+                    // about duration seconds regardless of frame rate.
+                    elapsedTime += Time.deltaTime;
                     color.a = Mathf.Lerp(startAlpha, endAlpha, elapsedTime / duration);
                     panelImage.color = color;
                     // Waits one frame between alpha steps.
