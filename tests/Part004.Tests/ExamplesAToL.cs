@@ -55,7 +55,7 @@ namespace Part004.Tests
         }
 
         [Fact]
-        public void AdditiveLevels_fade_lasts_its_time_and_the_player_turns_and_walks()
+        public void AdditiveLevels_fade_lasts_its_time_and_only_the_local_player_turns_and_walks()
         {
             EngineHost.Reset();
             var go = new GameObject("Fade", typeof(Image), typeof(FadeInOut));
@@ -85,6 +85,10 @@ namespace Part004.Tests
             EngineHost.Step(5);
             Assert.Equal(1f, Vector3.Distance(Vector3.zero, player.position), 3);
             Assert.Equal(0f, player.position.y);
+            MemoryTransport.Peer peer = World.Join();
+            Transform theirs = NetworkServer.connections[peer.connectionId].identity.transform;
+            EngineHost.Step(5);
+            Assert.Equal(Vector3.zero, theirs.position);
         }
 
         [Fact]

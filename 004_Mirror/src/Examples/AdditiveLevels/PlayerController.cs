@@ -42,6 +42,9 @@ namespace Mirror.Examples.AdditiveLevels
 
         void Update()
         {
+            if (!isLocalPlayer)
+                return;
+
             // input
             horizontal = Input.GetAxis("Horizontal");
             vertical = Input.GetAxis("Vertical");
@@ -85,13 +88,13 @@ namespace Mirror.Examples.AdditiveLevels
                 jumpSpeed = Mathf.Lerp(jumpSpeed, maxJumpSpeed, jumpDelta);
             }
 
-            // Once airborne, the state becomes Falling and the jump speed is reset to one frame of
-            // gravity. The Lerp toward maxJumpSpeed therefore only applies while the controller
+            // Once airborne, the state becomes Falling and one frame of gravity is added to the
+            // jump speed. The Lerp toward maxJumpSpeed therefore only applies while the controller
             // still reports grounded.
             if (!characterController.isGrounded)
             {
                 groundState = GroundState.Falling;
-                jumpSpeed = Physics.gravity.y * Time.deltaTime;
+                jumpSpeed += Physics.gravity.y * Time.deltaTime;
             }
             else if (characterController.isGrounded && groundState != GroundState.Jumping)
             {
@@ -107,11 +110,10 @@ namespace Mirror.Examples.AdditiveLevels
 
         void HandleMove()
         {
-            // Components are rounded to whole units, so a jump or fall speed under 0.5 in size
-            // becomes 0. For example, gravity of -9.81 at 60 fps gives about -0.16 and rounds to
-            // 0, while initialJumpSpeed 0.08 also rounds to 0.
+            // The velocity field's components are rounded to whole units; the movement direction
+            // uses the unrounded jump and forward speeds.
             velocity = new Vector3Int(0, Mathf.RoundToInt(jumpSpeed), Mathf.RoundToInt(vertical * moveSpeedMultiplier));
-            direction = transform.rotation * velocity * Time.deltaTime;
+            direction = transform.rotation * new Vector3(0f, jumpSpeed, vertical * moveSpeedMultiplier) * Time.deltaTime;
 
             // animation
             animVelocity = new Vector3(direction.x, 0f, direction.z).magnitude;
