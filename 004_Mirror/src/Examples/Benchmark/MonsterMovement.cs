@@ -10,12 +10,14 @@ namespace Mirror.Examples.Benchmark
         public bool moving = false;
         public Vector3 start;
         public Vector3 destination;
+        Vector3 spawnPosition;
 
         [ServerCallback]
         public override void OnStartServer()
         {
             // remember where the monster was spawned
             start = transform.position;
+            spawnPosition = start;
             // Starting with destination equal to start puts the monster within the 0.5 arrival
             // radius, so the first idle frame can roll for movement.
             destination = start;
@@ -48,9 +50,12 @@ namespace Mirror.Examples.Benchmark
                     // Random.Range on floats is inclusive, so the new heading is at most 90
                     // degrees either way from forward, never behind.
                     float angle = Random.Range(-90f, 90f);
-                    // Rotating forward about the world up axis keeps the step length at
-                    // movementDistance, e.g. 5 units in any chosen direction.
-                    Vector3 newDest = transform.position + (Quaternion.AngleAxis(angle, new Vector3(0f, 1f, 0f)) * transform.forward) * movementDistance;
+                    // Rotating forward about the world up axis gives a step of movementDistance,
+                    // then the point is held within movementDistance of the spawn point.
+                    Vector3 heading = Quaternion.AngleAxis(angle, new Vector3(0f, 1f, 0f)) * transform.forward;
+                    Vector3 newDest = transform.position + heading * movementDistance;
+                    newDest = spawnPosition + Vector3.ClampMagnitude(newDest - spawnPosition, movementDistance);
+                    transform.rotation = Quaternion.LookRotation(heading);
                     destination = newDest;
                 }
             }
