@@ -22,9 +22,13 @@ namespace Mirror.Examples.BenchmarkIdle
 
             for (int ii = 0; ii < spawnAmount; ii++)
             {
-                // A null start position instantiates the copy at the prefab's own position with no
-                // parent.
-                GameObject go = Instantiate(spawnPrefab, GetStartPosition());
+                // A null start position uses the prefab's own position; each copy gets a random
+                // depth across the terrain and no parent.
+                Transform start = GetStartPosition();
+                Vector3 position = start != null ? start.position : spawnPrefab.transform.position;
+                position.z = terrainCollider.bounds.min.z + (float)random.NextDouble() * terrainCollider.bounds.size.z;
+                Quaternion rotation = start != null ? start.rotation : spawnPrefab.transform.rotation;
+                GameObject go = Instantiate(spawnPrefab, position, rotation);
                 NetworkServer.Spawn(go);
                 Debug.Log($"Spawned [{ii + 1}/{spawnAmount}] {go.name}");
             }
