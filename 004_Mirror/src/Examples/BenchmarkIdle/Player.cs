@@ -40,7 +40,7 @@ namespace Mirror.Examples.BenchmarkIdle
                 start = tf.position;
 
                 // random position
-                destination = UnityEngine.Random.insideUnitSphere * movementDistance;
+                destination = start + UnityEngine.Random.insideUnitSphere * movementDistance;
             }
         }
 
