@@ -11,12 +11,15 @@ namespace Mirror.Examples.Common
 
         void OnValidate()
         {
+            float keepDestroyAfter = destroyAfter, keepForce = force;
             Reset();
+            destroyAfter = keepDestroyAfter;
+            force = keepForce;
         }
 
         /// <summary>
-        /// Runs from OnValidate as well, so every editor change resets the collider and the values
-        /// for destroyAfter and force.
+        /// Runs from OnValidate as well, so every editor change resets the collider; OnValidate keeps
+        /// the values for destroyAfter and force.
         /// </summary>
         void Reset()
         {
