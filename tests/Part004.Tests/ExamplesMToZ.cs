@@ -51,7 +51,7 @@ namespace Part004.Tests
         }
 
         [Fact]
-        public void MultipleAdditiveScenes_reward_pool_spawns_after_the_delay_and_reuses_pooled_rewards()
+        public void MultipleAdditiveScenes_rewards_spawn_into_their_scene_after_the_delay_and_reuse_unspawned_ones()
         {
             NetworkManager m = World.Start<NetworkManager>();
             GameObject prefab = EngineHost.Prefab("Reward", typeof(NetworkIdentity), typeof(BoxCollider), typeof(RandomColor), typeof(MAS.Reward));
@@ -59,16 +59,27 @@ namespace Part004.Tests
             m.StartClient();
             EngineHost.Step(2);
             CallSpawner("InitializePool", prefab, (byte)2);
-            CallSpawner("InitialSpawn", SceneManager.GetActiveScene());
-            Assert.Equal(2, MAS.Spawner.counter);
+            SceneManager.LoadScene("Game", LoadSceneMode.Additive);
+            CallSpawner("InitialSpawn", SceneManager.GetSceneByName("Game"));
+            Assert.Equal(0, MAS.Spawner.counter);
             var clock = Stopwatch.StartNew();
             while (NetworkServer.spawned.Count < 3 && clock.ElapsedMilliseconds < 5000) { System.Threading.Thread.Sleep(20); EngineHost.Step(); }
             EngineHost.Step(2);
-            Assert.Equal(2, NetworkServer.spawned.Values.Count(i => i.name.StartsWith("Reward")));
+            NetworkIdentity[] rewards = NetworkServer.spawned.Values.Where(i => i.name.StartsWith("Reward")).ToArray();
+            Assert.Equal(2, rewards.Length);
+            Assert.All(rewards, i => Assert.Equal("Game", i.gameObject.scene.name));
             NetworkIdentity[] copies = NetworkClient.spawned.Values.Where(i => i.name.StartsWith("Reward")).ToArray();
             Assert.Equal(2, copies.Length);
-            Assert.Contains(copies, i => i.name is "Reward 01" or "Reward 02");
             Assert.All(copies, i => Assert.True(i.gameObject.activeSelf && !i.isServer));
+
+            NetworkIdentity recycled = copies.Single(i => i.netId == rewards[0].netId);
+            NetworkServer.Destroy(rewards[0].gameObject);
+            EngineHost.Step();
+            clock.Restart();
+            while (NetworkServer.spawned.Count < 3 && clock.ElapsedMilliseconds < 5000) { System.Threading.Thread.Sleep(20); EngineHost.Step(); }
+            EngineHost.Step(2);
+            Assert.Equal(2, NetworkClient.spawned.Values.Count(i => i.name.StartsWith("Reward")));
+            Assert.Contains(recycled, NetworkClient.spawned.Values);
         }
 
         [Fact]

@@ -31,10 +31,10 @@ namespace Mirror.Examples.MultipleAdditiveScenes
 
         internal static void InitialSpawn(Scene scene)
         {
-            // Each new instance goes through RecycleReward, so it waits the same delay before
-            // entering the pool.
+            // Each reward goes through DelayedSpawn, so it waits the same delay before
+            // appearing in the scene.
             for (int i = 0; i < poolSize; ++i)
-                RecycleReward( CreateNew() );
+                _ = DelayedSpawn(scene);
         }
 
         internal static async void RecycleReward(GameObject reward)
