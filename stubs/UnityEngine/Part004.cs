@@ -33,6 +33,8 @@ namespace UnityEngine
         private void FixedUpdate() { if (!isKinematic) transform.position += linearVelocity * Time.fixedDeltaTime; }
     }
 
+    public enum CollisionFlags { None = 0, Below = 4 }
+
     /// <summary>Moves by what Move is given and stands on the ground plane y = 0 (there is no level geometry).</summary>
     public partial class CharacterController : Collider
     {
@@ -40,11 +42,14 @@ namespace UnityEngine
         public CharacterController() { }
         public bool isGrounded => transform.position.y <= 0;
 
-        public void Move(Vector3 motion)
+        /// <summary>Below when the move is stopped by the ground plane.</summary>
+        public CollisionFlags Move(Vector3 motion)
         {
             Vector3 p = transform.position + motion;
-            if (p.y < 0 && transform.position.y >= 0) p.y = 0;
+            bool landed = p.y < 0 && transform.position.y >= 0;
+            if (landed) p.y = 0;
             transform.position = p;
+            return landed ? CollisionFlags.Below : CollisionFlags.None;
         }
     }
 

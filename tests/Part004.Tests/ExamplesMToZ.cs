@@ -130,7 +130,7 @@ namespace Part004.Tests
         }
 
         [Fact]
-        public void NetworkRoom_player_moves_only_for_its_owner_along_the_camera()
+        public void NetworkRoom_player_stands_on_the_ground_without_input_and_moves_only_for_its_owner()
         {
             NetworkManager m = World.Start<NetworkManager>(typeof(CharacterController), typeof(Mirror.Examples.NetworkRoom.PlayerController));
             m.playerPrefab.GetComponent<Mirror.Examples.NetworkRoom.PlayerController>().characterController = m.playerPrefab.GetComponent<CharacterController>();
@@ -139,9 +139,11 @@ namespace Part004.Tests
             EngineHost.Step();
             MemoryTransport.Peer peer = World.Join();
             Transform mine = NetworkClient.localPlayer.transform, theirs = NetworkServer.connections[peer.connectionId].identity.transform;
-            float z = mine.position.z;
+            EngineHost.Step(10);
+            Assert.Equal(Vector3.zero, mine.position);
+            foreach (Transform t in new[] { mine, theirs }) t.GetComponent<Mirror.Examples.NetworkRoom.PlayerController>().vertical = 1;
             EngineHost.Step();
-            Assert.Equal(3.5f * 2.8284f * Time.deltaTime, mine.position.z - z, 3);
+            Assert.Equal(3.5f * 2.8284f * Time.deltaTime, mine.position.z, 3);
             Assert.Equal(Vector3.zero, theirs.position);
         }
 

@@ -140,19 +140,16 @@ namespace Mirror.Examples.NetworkRoom
 
 		void HandleJumping()
 		{
-			// Nothing in this class sets Grounded, so jumpSpeed resets only when the state is set
-			// from elsewhere.
+			// HandleMove sets Grounded when the gravity move lands, and Grounded resets jumpSpeed.
 			if (groundState == GroundState.Grounded)
 			{
 				jumpSpeed = 0f;
 			}
 			else
 			{
-				// Outside Grounded, jumpSpeed only rises toward maxJumpSpeed, at jumpDelta per
-				// second: 290 per second reaches 1000 in about 3.4 seconds.
-				jumpSpeed = Mathf.MoveTowards(jumpSpeed, maxJumpSpeed, jumpDelta * Time.deltaTime);
-				// Once jumpSpeed has reached maxJumpSpeed it stays positive, so this branch keeps
-				// reporting Jumping until something else sets the state to Grounded.
+				// Outside Grounded, jumpSpeed decays toward zero at jumpDelta per second.
+				jumpSpeed = Mathf.MoveTowards(jumpSpeed, 0f, jumpDelta * Time.deltaTime);
+				// While jumpSpeed is positive this reports Jumping; at zero it reports Falling.
 				groundState = (jumpSpeed > 0f) ? GroundState.Jumping : GroundState.Falling;
 			}
 		}
@@ -167,6 +164,7 @@ namespace Mirror.Examples.NetworkRoom
 
 			//direction
 			direction = (velocity.x + velocity.z) != 0 ? transform.forward : Camera.main.transform.forward;
+			if (velocity == Vector3Int.zero) direction = Vector3.zero;
 
 			//move
 
@@ -180,7 +178,9 @@ namespace Mirror.Examples.NetworkRoom
 
 
 			//move Gravity
-			characterController.Move(Physics.gravity * 7f * Time.deltaTime);
+			bool landed = (characterController.Move(Physics.gravity * 7f * Time.deltaTime) & CollisionFlags.Below) != 0;
+			if (groundState != GroundState.Jumping)
+				groundState = landed ? GroundState.Grounded : GroundState.Falling;
 
 			//move jump
 			var jump = new Vector3
