@@ -56,7 +56,7 @@ namespace Mirror.Examples.Pong
                                     col.collider.bounds.size.y);
 
                 // calculate new direction, make sure it is normalized
-                Vector2 dir = new Vector2(rigidbody2d.velocity.x >= 0 ? -1 : 1, y).normalized;
+                Vector2 dir = new Vector2(transform.position.x < col.transform.position.x ? -1 : 1, y).normalized;
 
                 // set velocity with dir * speed
                 rigidbody2d.velocity = dir * speed;
