@@ -181,7 +181,7 @@ namespace Part004.Tests
             Assert.Equal(Vector3.zero, force.prediction.rb.linearVelocity);
             EngineHost.Step(3);
             Assert.NotEqual(Vector3.zero, force.prediction.rb.linearVelocity);
-            Assert.True(force.prediction.rb.linearVelocity.magnitude <= 1.25f * 1.74f * Time.fixedDeltaTime);
+            Assert.InRange(force.prediction.rb.linearVelocity.magnitude, 1.25f * 1.74f * Time.fixedDeltaTime, 1.25f * 1.74f);
 
             var add = Scene<Mirror.Examples.RigidbodyPhysics.AddForce>("Phys", typeof(NetworkIdentity), typeof(Rigidbody));
             add.rigidbody3d = add.GetComponent<Rigidbody>();

@@ -43,6 +43,6 @@ namespace Mirror.Examples.PredictionBenchmark
         /// to the rigidbody.
         /// </summary>
         [Command(requiresAuthority = false)]
-        void CmdApplyForce(Vector3 force) => rb.AddForce(force);
+        void CmdApplyForce(Vector3 force) => rb.AddForce(force, ForceMode.Impulse);
     }
 }
