@@ -34,7 +34,7 @@ namespace Mirror.Examples.TanksHybrid
         /// <summary>
         /// Used for destroying self after destroyAfter delay.
         /// </summary>
-        public void Start() => Invoke(nameof(DestroySelf), destroyAfter);
+        public void Start() { if (isServer) Invoke(nameof(DestroySelf), destroyAfter); }
 
         /// <summary>
         /// This destroys the gameObject on both server and clients.
