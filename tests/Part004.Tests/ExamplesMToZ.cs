@@ -278,6 +278,8 @@ namespace Part004.Tests
             Assert.Equal(5 + Mathf.Sin(Time.fixedTime * 20) * 2, y.transform.position.y, 3);
             Assert.InRange(r.transform.position.x, 2, 6);
             Assert.Equal(20 * Time.fixedDeltaTime, Vector3.Distance(placed, w.transform.position), 3);
+            EngineHost.Step(20);
+            Assert.InRange(Vector3.Distance(placed, r.transform.position), 0, config.maxRadius + Mathf.PI / 4);
 
             SimulationTimer timer = SimulationTimer.CreateFromSeconds(0.05f);
             Assert.True(timer.IsRunning);

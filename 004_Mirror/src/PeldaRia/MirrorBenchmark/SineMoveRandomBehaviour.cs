@@ -27,8 +27,6 @@ namespace PeldaRia.MirrorBenchmark
 
         void FixedUpdate()
         {
-            _wrapper.CenterPoint = this.transform.position;
-
             for (int i = 0; i < _wrapper.Count; i++)
             {
                 // Each index runs 10% of the base speed faster, so Speed 2 at i 3 gives 2.6.
