@@ -67,6 +67,9 @@ namespace Mirror.Examples.BenchmarkIdle
 
         private void Update()
         {
+            if (!isLocalPlayer)
+                return;
+
             if (Interrupted())
             {
                 // Stop AutoMove so destination is no longer reassigned; with start and destination
