@@ -4,7 +4,7 @@ using UnityEngine;
 
 /// <summary>
 /// The native handles of EOSLobbyManager: its class, the 22 methods and 3 fields
-/// its wrappers use (EOSLobbyManager.2.cs, .3.cs), and the handles of two nested types. There are no
+/// its wrappers use (EOSLobbyManager.Methods.cs, EOSLobbyManager.CallbacksAndFields.cs), and the handles of two nested types. There are no
 /// metadata tokens for these, so the methods are looked up by name and signature.
 /// </summary>
 public partial class EOSLobbyManager : MonoBehaviour

@@ -2,7 +2,7 @@ using Epic.OnlineServices;
 using Epic.OnlineServices.Logging;
 using UnityEngine;
 
-/// <summary>The signed-in user of the online service and its log, as EOSSessionManager.3.cs uses them.</summary>
+/// <summary>The signed-in user of the online service and its log, as EOSSessionManager.Sessions.cs uses them.</summary>
 public static class EOSSDKComponent
 {
     /// <summary>The local user after sign-in; null before.</summary>

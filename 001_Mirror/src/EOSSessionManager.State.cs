@@ -4,7 +4,7 @@ using Epic.OnlineServices.Sessions;
 using UnityEngine;
 
 /// <summary>
-/// The C# state EOSSessionManager.3.cs works on. Sessions carry
+/// The C# state EOSSessionManager.Sessions.cs works on. Sessions carry
 /// their code under JOIN_ATTRIBUTE_NAME, so the search by code uses that key.
 /// </summary>
 public partial class EOSSessionManager : MonoBehaviour

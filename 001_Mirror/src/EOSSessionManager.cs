@@ -315,7 +315,7 @@ public partial class EOSSessionManager : MonoBehaviour
 
 	/// <summary>
 	/// Returns a task that resolves to whether a session with this code exists.
-	/// The native form; IsSessionExistByCode (EOSSessionManager.3.cs) is the C# one.
+	/// The native form; IsSessionExistByCode (EOSSessionManager.Sessions.cs) is the C# one.
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 655824, XrefRangeEnd = 655826, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -2,7 +2,7 @@
 // 001_Mirror. Two forms, as the part uses them:
 // - wrapped (SessionDetails, SessionDetailsInfo, UpdateSessionCallbackInfo): native objects of the
 //   game's runtime (see stubs/Il2CppInterop);
-// - plain (EOSSessionManager.3.cs): the sessions interface, searches, option structs passed by
+// - plain (EOSSessionManager.Sessions.cs): the sessions interface, searches, option structs passed by
 //   ref and callbacks. The service is a host kept in memory in this process: every
 //   SessionsInterface talks to the same service, a search finds only the sessions created through
 //   this stand-in (UpdateSession) and not destroyed, and each callback runs before the call

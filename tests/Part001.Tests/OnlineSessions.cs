@@ -1,4 +1,4 @@
-// 001's session manager (EOSSessionManager.3.cs) on the online service stand-in: sessions found by
+// 001's session manager (EOSSessionManager.Sessions.cs) on the online service stand-in: sessions found by
 // code and by user, and destroyed. Sessions are created through the stand-in as the native host would.
 using System.Collections.Generic;
 using System.Threading.Tasks;

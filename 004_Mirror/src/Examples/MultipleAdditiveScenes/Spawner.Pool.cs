@@ -1,6 +1,6 @@
 // Spawner's InitializePool, which sets up the reward pool and registers the client's spawn and
 // unspawn handlers (Spawner.cs), and SpawnReward, the server's spawn of a reward from that pool,
-// which DelayedSpawn calls (Spawner.2.cs).
+// which DelayedSpawn calls (Spawner.Rewards.cs).
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
