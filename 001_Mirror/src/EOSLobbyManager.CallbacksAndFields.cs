@@ -46,7 +46,7 @@ public partial class EOSLobbyManager : MonoBehaviour
 			void** intPtr2 = null;
 			// The parameterless constructor passes a null argument array, since the native
 			// constructor takes no arguments.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 			// Turns any exception reported by the native constructor into a managed exception;
 			// without this check a failed native call would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -64,7 +64,7 @@ public partial class EOSLobbyManager : MonoBehaviour
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 			// The callback data is passed by its native pointer in a one-slot argument array; the
 			// NotNull conversion throws for a null data object instead of passing a zero pointer.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateLobby_b__39_1_Internal_Void_byref_UpdateLobbyCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateLobby_b__39_1_Internal_Void_byref_UpdateLobbyCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -76,7 +76,7 @@ public partial class EOSLobbyManager : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DestroyMemberLobby_b__42_0_Internal_Void_byref_DestroyLobbyCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DestroyMemberLobby_b__42_0_Internal_Void_byref_DestroyLobbyCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -88,7 +88,7 @@ public partial class EOSLobbyManager : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(search);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FindPublicLobbies_b__51_0_Internal_Void_LobbySearch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FindPublicLobbies_b__51_0_Internal_Void_LobbySearch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -100,7 +100,7 @@ public partial class EOSLobbyManager : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(search);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoesUserHaveExistingLobby_b__56_0_Internal_Void_LobbySearch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoesUserHaveExistingLobby_b__56_0_Internal_Void_LobbySearch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -242,7 +242,7 @@ public partial class EOSLobbyManager : MonoBehaviour
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -254,7 +254,7 @@ public partial class EOSLobbyManager : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__JoinLobby_b__0_Internal_Void_byref_JoinLobbyCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__JoinLobby_b__0_Internal_Void_byref_JoinLobbyCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

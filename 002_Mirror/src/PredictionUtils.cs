@@ -61,7 +61,7 @@ public abstract class PredictionUtils : Il2CppSystem.Object
         IntPtr* intPtr = stackalloc IntPtr[3];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(source);
         *(IntPtr*)((ulong)(nint)intPtr + (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sourceChild);
-        *(IntPtr*)((ulong)(nint)intPtr + (ulong)2 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(destination);
+        *(IntPtr*)((ulong)(nint)intPtr + 2 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(destination);
         // No instance pointer, because the native method is static.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyRelativeTransform_Public_Static_GameObject_GameObject_Transform_GameObject_0, IntPtr.Zero, (void**)intPtr, ref stackPtr);
         // Any native exception is raised before the return value is read.

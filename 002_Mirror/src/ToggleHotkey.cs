@@ -35,13 +35,13 @@ public class ToggleHotkey : MonoBehaviour
     {
         get
         {
-            var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)
+            var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key));
             return *(KeyCode*) ptr;
         }
         set
         {
-            var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)
+            var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key));
             *(KeyCode*) ptr = value;
         }
@@ -52,12 +52,12 @@ public class ToggleHotkey : MonoBehaviour
     {
         get
         {
-            var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)
+            var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ToToggle));
             var intPtr = *(IntPtr*) ptr;
             GameObject gameObject;
             // A zero native reference maps to null rather than to a wrapper around nothing.
-            if (intPtr == (IntPtr) 0) {
+            if (intPtr == 0) {
                 gameObject = null;
             }
             else {
@@ -70,7 +70,7 @@ public class ToggleHotkey : MonoBehaviour
         {
             // The store goes through the GC write barrier so the collector tracks the new
             // reference; a raw pointer write would skip that.
-            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr
                 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ToToggle)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }

@@ -17,7 +17,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		get {
 			
 			_PrivateImplementationDetails_.ValueTypeNPrivateSealed1 __result;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr__3791976AC169C62D2AA7E0ED35E5291DFB353860B573FCE10C2E0E56D1B8C532, (void*) (&__result));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr__3791976AC169C62D2AA7E0ED35E5291DFB353860B573FCE10C2E0E56D1B8C532, &__result);
 			return __result; 
 		}
 	}
@@ -31,7 +31,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		get {
 			
 			_PrivateImplementationDetails_.ValueTypeNPrivateSealed0 __result;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_FE82432FE01FF2499C7FA87E9CB77F6976E48AB5B199CF1BBF18DCB63497A708, (void*) (&__result));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_FE82432FE01FF2499C7FA87E9CB77F6976E48AB5B199CF1BBF18DCB63497A708, &__result);
 			return __result; 
 		}
 	}

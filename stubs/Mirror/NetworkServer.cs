@@ -165,7 +165,7 @@ namespace Mirror
             if (!active) return false;
             foreach (NetworkIdentity id in UnityEngine.Object.FindObjectsOfType<NetworkIdentity>(true).Where(i => !i.isSpawned && (i.isSceneObject || i.gameObject.activeInHierarchy)))
             {
-                if (id.sceneId == 0) id.sceneId = (ulong)(uint)id.GetInstanceID() | 1UL << 63;
+                if (id.sceneId == 0) id.sceneId = (uint)id.GetInstanceID() | 1UL << 63;
                 Spawn(id.gameObject);
             }
             return true;

@@ -73,7 +73,7 @@ namespace UnityEngine
             foreach (Component c in source.components.Where(c => !ReferenceEquals(c, source.transform)))
                 map[c] = copy.Attach((Component)Activator.CreateInstance(c.GetType(), true));
             foreach (Transform child in source.transform.children.ToList())
-                ((GameObject)CopyTree(child.gameObject, map)).transform.SetParent(copy.transform, false);
+                CopyTree(child.gameObject, map).transform.SetParent(copy.transform, false);
             return copy;
         }
 
@@ -114,7 +114,7 @@ namespace UnityEngine
         public static T[] FindObjectsOfType<T>() where T : Object => FindObjectsOfType<T>(false);
         /// <summary>With includeInactive, also what lies on inactive scene objects (never a prefab's).</summary>
         public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object =>
-            EngineHost.objects.Where(g => g.activeInHierarchy || includeInactive && !g.isPrefab).SelectMany(g => g == (Object)null ? new Object[0] : g.components.Cast<Object>().Prepend(g))
+            EngineHost.objects.Where(g => g.activeInHierarchy || includeInactive && !g.isPrefab).SelectMany(g => g == null ? new Object[0] : g.components.Cast<Object>().Prepend(g))
                 .OfType<T>().Where(o => includeInactive || !(o is Behaviour b) || b.enabled).ToArray();
     }
 

@@ -49,7 +49,7 @@ namespace Edgegap
                 int value;
                 // Copies the native int into the local; the size of the local must match the
                 // native field type or adjacent stack memory is overwritten.
-                IL2CPP.il2cpp_field_static_get_value(Protocol.NativeFieldInfoPtr_Overhead, (void*) &value);
+                IL2CPP.il2cpp_field_static_get_value(Protocol.NativeFieldInfoPtr_Overhead, &value);
                 return value;
             }
         }
@@ -60,7 +60,7 @@ namespace Edgegap
             {
                 float value;
                 // Same rule as Overhead: the native field is read as a 4-byte float.
-                IL2CPP.il2cpp_field_static_get_value(Protocol.NativeFieldInfoPtr_PingInterval, (void*) &value);
+                IL2CPP.il2cpp_field_static_get_value(Protocol.NativeFieldInfoPtr_PingInterval, &value);
                 return value;
             }
         }
@@ -125,7 +125,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 value;
-            IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr__54239DD077C9FE40C0E14C0AC02F05A9B068B08FAD35903E925CBF360CE5D759, (void*) &value);
+            IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr__54239DD077C9FE40C0E14C0AC02F05A9B068B08FAD35903E925CBF360CE5D759, &value);
             return value;
         }
     }
@@ -135,7 +135,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             _PrivateImplementationDetails_.ValueTypeNPrivateSealed1 value;
-            IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr__6B20625FC30B35EACE468DDE80F046FE2A85868763DF1F4EE4CDBDCF5B556E0C, (void*) &value);
+            IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr__6B20625FC30B35EACE468DDE80F046FE2A85868763DF1F4EE4CDBDCF5B556E0C, &value);
             return value;
         }
     }

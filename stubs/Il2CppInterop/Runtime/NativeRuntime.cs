@@ -407,11 +407,11 @@ namespace Il2CppInterop.Runtime.StandIn
             }
             if (zeroBlock == IntPtr.Zero)
             {
-                zeroBlock = (IntPtr)NativeMemory.AllocZeroed((nuint)(MinFieldSlots * SlotSize));
+                zeroBlock = (IntPtr)NativeMemory.AllocZeroed(MinFieldSlots * SlotSize);
             }
             else
             {
-                NativeMemory.Clear((void*)zeroBlock, (nuint)(MinFieldSlots * SlotSize));
+                NativeMemory.Clear((void*)zeroBlock, MinFieldSlots * SlotSize);
             }
             return zeroBlock;
         }
@@ -442,7 +442,7 @@ namespace Il2CppInterop.Runtime.StandIn
         }
 
         /// <summary>A distinct non-zero handle: the address of a small zeroed block that is never freed.</summary>
-        private static IntPtr AllocateHandle() => (IntPtr)NativeMemory.AllocZeroed((nuint)SlotSize);
+        private static IntPtr AllocateHandle() => (IntPtr)NativeMemory.AllocZeroed(SlotSize);
 
         private static ClassInfo Class(IntPtr klass)
         {

@@ -106,11 +106,11 @@ public class ObserverBehaviour : NetworkBehaviour
         {
             // Reads and writes the field in place at its native offset; no hook or sync logic runs
             // this way, unlike the native setter.
-            return *(Color*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Color));
+            return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Color));
         }
         set
         {
-            *(Color*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Color)) = value;
+            *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Color)) = value;
         }
     }
     
@@ -120,7 +120,7 @@ public class ObserverBehaviour : NetworkBehaviour
         {
             // A zero pointer maps to null; otherwise the pooled wrapper for that native object is
             // returned.
-            IntPtr ptr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MeshRenderer));
+            IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MeshRenderer));
             return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MeshRenderer>(ptr);
         }
         set
@@ -138,7 +138,7 @@ public class ObserverBehaviour : NetworkBehaviour
 			}
             // Reference fields are stored through the write barrier so the native garbage
             // collector sees the new reference; a plain pointer store would skip that.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)(pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MeshRenderer)), ptr);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MeshRenderer), ptr);
         }
     }
     
@@ -146,7 +146,7 @@ public class ObserverBehaviour : NetworkBehaviour
     {
         get
         {
-            IntPtr ptr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_Color));
+            IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_Color));
             return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Color, Color>>(ptr);
         }
         set
@@ -163,7 +163,7 @@ public class ObserverBehaviour : NetworkBehaviour
 			}
             // Same write-barrier store as the renderer field, since this field also holds a
             // managed reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)(pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_Color)), ptr);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_Color), ptr);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Mirror.Examples.Basic
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field is read straight from native memory at the offset the runtime reports,
                 // so the value always reflects what native code last stored there.
-                IntPtr intPtr2 = *(IntPtr*)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playersPanel));
+                IntPtr intPtr2 = *(IntPtr*)(intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playersPanel));
                 // A zero pointer maps to null; otherwise the pool hands back a managed wrapper for
                 // the native object.
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RectTransform>(intPtr2);
@@ -29,7 +29,7 @@ namespace Mirror.Examples.Basic
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores go through the GC write barrier rather than a raw pointer write, so the
                 // native collector sees the new reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playersPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playersPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -38,13 +38,13 @@ namespace Mirror.Examples.Basic
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = *(IntPtr*)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mainPanel));
+                IntPtr intPtr2 = *(IntPtr*)(intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mainPanel));
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RectTransform>(intPtr2);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mainPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mainPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         

@@ -52,7 +52,7 @@ namespace Mirror.Examples.Basic
                 System.IntPtr ptr = (System.IntPtr) ((byte*) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
                 // A zero native pointer comes back as null. Otherwise the pool returns a managed
                 // object for that native address.
-                return *(IntPtr*) ptr == 0 ? (UnityEngine.UI.Image) null : Il2CppObjectPool.Get<UnityEngine.UI.Image>(*(IntPtr*) ptr);
+                return *(IntPtr*) ptr == 0 ? null : Il2CppObjectPool.Get<UnityEngine.UI.Image>(*(IntPtr*) ptr);
             }
             set
             {
@@ -68,7 +68,7 @@ namespace Mirror.Examples.Basic
             get
             {
                 System.IntPtr ptr = (System.IntPtr) ((byte*) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerNameText));
-                return *(IntPtr*) ptr == 0 ? (UnityEngine.UI.Text) null : Il2CppObjectPool.Get<UnityEngine.UI.Text>(*(IntPtr*) ptr);
+                return *(IntPtr*) ptr == 0 ? null : Il2CppObjectPool.Get<UnityEngine.UI.Text>(*(IntPtr*) ptr);
             }
             set
             {
@@ -82,7 +82,7 @@ namespace Mirror.Examples.Basic
             get
             {
                 System.IntPtr ptr = (System.IntPtr) ((byte*) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerDataText));
-                return *(IntPtr*) ptr == 0 ? (UnityEngine.UI.Text) null : Il2CppObjectPool.Get<UnityEngine.UI.Text>(*(IntPtr*) ptr);
+                return *(IntPtr*) ptr == 0 ? null : Il2CppObjectPool.Get<UnityEngine.UI.Text>(*(IntPtr*) ptr);
             }
             set
             {

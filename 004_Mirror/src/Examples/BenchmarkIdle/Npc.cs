@@ -29,7 +29,7 @@ namespace Mirror.Examples.BenchmarkIdle
             {
                 // The field address is the object base plus the field's offset; the offset comes
                 // from the runtime each time rather than being fixed here.
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rend));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rend));
                 IntPtr objectPtr = *(IntPtr*)fieldPtr;
                 // A zero pointer means the field holds no renderer, so null is returned instead of
                 // wrapping it.
@@ -37,11 +37,11 @@ namespace Mirror.Examples.BenchmarkIdle
             }
             set
             {
-                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write goes through the GC write barrier because the field holds a managed
                 // reference; a raw pointer store could let the collector miss the new object. A
                 // null value stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rend)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rend)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -53,11 +53,11 @@ namespace Mirror.Examples.BenchmarkIdle
         {
             get
             {
-                return *(ulong*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
+                return *(ulong*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
             }
             set
             {
-                *(ulong*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value)) = value;
+                *(ulong*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value)) = value;
             }
         }
 
@@ -65,11 +65,11 @@ namespace Mirror.Examples.BenchmarkIdle
         {
             get
             {
-                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sleepingProbability));
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sleepingProbability));
             }
             set
             {
-                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sleepingProbability)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sleepingProbability)) = value;
             }
         }
 
@@ -80,11 +80,11 @@ namespace Mirror.Examples.BenchmarkIdle
         {
             get
             {
-                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sleeping));
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sleeping));
             }
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sleeping)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sleeping)) = value;
             }
         }
 
@@ -95,11 +95,11 @@ namespace Mirror.Examples.BenchmarkIdle
         {
             get
             {
-                return *(UnityEngine.Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeColor));
+                return *(UnityEngine.Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeColor));
             }
             set
             {
-                *(UnityEngine.Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeColor)) = value;
+                *(UnityEngine.Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeColor)) = value;
             }
         }
 
@@ -107,11 +107,11 @@ namespace Mirror.Examples.BenchmarkIdle
         {
             get
             {
-                return *(UnityEngine.Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sleepingColor));
+                return *(UnityEngine.Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sleepingColor));
             }
             set
             {
-                *(UnityEngine.Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sleepingColor)) = value;
+                *(UnityEngine.Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sleepingColor)) = value;
             }
         }
 
@@ -121,10 +121,10 @@ namespace Mirror.Examples.BenchmarkIdle
         {
             // Throws if the wrapper no longer points at a native object, before anything is
             // invoked.
-            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Resolves the override for this object's actual native class before invoking, so a
             // subclass override runs instead of this class's method.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnStartServer_Public_Virtual_Void_0), thisPtr, (void**)null, out var ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStartServer_Public_Virtual_Void_0), thisPtr, (void**)null, out var ___exception_ptr);
             // Any native exception is rethrown as a managed exception here rather than being lost.
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
@@ -133,7 +133,7 @@ namespace Mirror.Examples.BenchmarkIdle
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 887936, XrefRangeEnd = 887951, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void Update()
         {
-            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Invoked directly without virtual lookup, since the native method is private and
             // non-virtual.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, thisPtr, (void**)null, out var ___exception_ptr);
@@ -144,7 +144,7 @@ namespace Mirror.Examples.BenchmarkIdle
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 887951, XrefRangeEnd = 887952, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe Npc() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Npc>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -179,9 +179,9 @@ namespace Mirror.Examples.BenchmarkIdle
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 21631, RefRangeEnd = 21643, XrefRangeStart = 21631, XrefRangeEnd = 21643, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe bool Weaved()
         {
-            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Native invoke returns the bool boxed, so it is unboxed before reading.
-            IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0), thisPtr, (void**)null, out var ___exception_ptr);
+            IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0), thisPtr, (void**)null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
         }
@@ -195,7 +195,7 @@ namespace Mirror.Examples.BenchmarkIdle
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
             {
-                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Calls the native getter rather than reading the field, so any logic in the
                 // native property applies.
                 IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Networkvalue_Public_get_UInt64_0, thisPtr, (void**)null, out var ___exception_ptr);

@@ -33,7 +33,7 @@ namespace Mirror.Examples.CharacterSelection
 				// A zero pointer means the native field is empty, so null is returned instead of a
 				// wrapper. Non-zero pointers go through the object pool, which hands back a
 				// managed wrapper for that native object.
-				return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<CharacterController>(intPtr) : null;
+				return (intPtr != 0) ? Il2CppObjectPool.Get<CharacterController>(intPtr) : null;
 			}
 			set
 			{
@@ -257,7 +257,7 @@ namespace Mirror.Examples.CharacterSelection
 				IntPtr intPtr = PlayerControllerScript.NativeFieldInfoPtr_cameraObj;
 				IntPtr intPtr2 = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(intPtr)));
 				intPtr = (*(IntPtr*)intPtr2.ToPointer());
-				return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<Transform>(intPtr) : null;
+				return (intPtr != 0) ? Il2CppObjectPool.Get<Transform>(intPtr) : null;
 			}
 			set
 			{
@@ -273,7 +273,7 @@ namespace Mirror.Examples.CharacterSelection
 				IntPtr intPtr = PlayerControllerScript.NativeFieldInfoPtr_cameraTarget;
 				IntPtr intPtr2 = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(intPtr)));
 				intPtr = (*(IntPtr*)intPtr2.ToPointer());
-				return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<Transform>(intPtr) : null;
+				return (intPtr != 0) ? Il2CppObjectPool.Get<Transform>(intPtr) : null;
 			}
 			set
 			{
@@ -292,7 +292,7 @@ namespace Mirror.Examples.CharacterSelection
 				IntPtr intPtr = PlayerControllerScript.NativeFieldInfoPtr_sceneReferencer;
 				IntPtr intPtr2 = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(intPtr)));
 				intPtr = (*(IntPtr*)intPtr2.ToPointer());
-				return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<SceneReferencer>(intPtr) : null;
+				return (intPtr != 0) ? Il2CppObjectPool.Get<SceneReferencer>(intPtr) : null;
 			}
 			set
 			{
@@ -308,7 +308,7 @@ namespace Mirror.Examples.CharacterSelection
 				IntPtr intPtr = PlayerControllerScript.NativeFieldInfoPtr_characterSelection;
 				IntPtr intPtr2 = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(intPtr)));
 				intPtr = (*(IntPtr*)intPtr2.ToPointer());
-				return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<CharacterSelection>(intPtr) : null;
+				return (intPtr != 0) ? Il2CppObjectPool.Get<CharacterSelection>(intPtr) : null;
 			}
 			set
 			{

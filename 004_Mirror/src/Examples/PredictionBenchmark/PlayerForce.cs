@@ -115,7 +115,7 @@ public class PlayerForce : NetworkBehaviour
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
         nint intPtr;
         // This method is static, so a zero instance pointer is passed.
-        IL2CPP.il2cpp_runtime_invoke(PlayerForce.NativeMethodInfoPtr_InvokeUserCode_CmdApplyForce__NetworkIdentity__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, (IntPtr)0, (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(PlayerForce.NativeMethodInfoPtr_InvokeUserCode_CmdApplyForce__NetworkIdentity__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, 0, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 }

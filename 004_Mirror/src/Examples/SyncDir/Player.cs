@@ -49,7 +49,7 @@ public class Player : NetworkBehaviour
             var __value = IL2CPP.Il2CppObjectBaseToPtr(value);
             // Reference stores go through the write barrier so the native garbage collector sees
             // the new reference; a plain pointer write could let the target be collected.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)__mptr, __value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __mptr, __value);
         }
     }
     
@@ -59,7 +59,7 @@ public class Player : NetworkBehaviour
         get
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __mptr = ((System.IntPtr)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localColor));
+            var __mptr = (__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localColor));
             // Color is a blittable struct stored inline in the object, so it is copied straight
             // out of memory with no write barrier needed.
             return *(UnityEngine.Color*)__mptr;
@@ -67,7 +67,7 @@ public class Player : NetworkBehaviour
         set
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __mptr = ((System.IntPtr)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localColor));
+            var __mptr = (__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localColor));
             *(UnityEngine.Color*)__mptr = value;
         }
     }
@@ -82,13 +82,13 @@ public class Player : NetworkBehaviour
         get
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __mptr = ((System.IntPtr)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_health));
+            var __mptr = (__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_health));
             return *(int*)__mptr;
         }
         set
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __mptr = ((System.IntPtr)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_health));
+            var __mptr = (__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_health));
             *(int*)__mptr = value;
         }
     }
@@ -131,7 +131,7 @@ public class Player : NetworkBehaviour
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __mptr = __this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list);
             var __value = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)__mptr, __value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __mptr, __value);
         }
     }
 

@@ -241,12 +241,12 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         // positionally.
         IntPtr* __args = stackalloc IntPtr[3];
         var __exceptionPtr = default(IntPtr);
-        *(IntPtr*) (__args + 0) = IL2CPP.Il2CppObjectBaseToPtr(obj);
-        *(IntPtr*) (__args + 1) = IL2CPP.Il2CppObjectBaseToPtr(reader);
-        *(IntPtr*) (__args + 2) = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
+        *(__args + 0) = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        *(__args + 1) = IL2CPP.Il2CppObjectBaseToPtr(reader);
+        *(__args + 2) = IL2CPP.Il2CppObjectBaseToPtr(senderConnection);
         // The instance pointer is zero because the target is static. The argument slots carry raw
         // object pointers, so a null wrapper passes through as a zero pointer.
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_RpcKill_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, (IntPtr) 0, (void**) __args, out __exceptionPtr);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeUserCode_RpcKill_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0, 0, (void**) __args, out __exceptionPtr);
         // A native exception thrown inside the handler surfaces here as a managed exception, after
         // the call has already run.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
@@ -382,11 +382,11 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
             {
                 // The state is a plain int inside the native object, read and written in place at
                 // the field's runtime offset. No barrier is needed because no reference is stored.
-                return *(int*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                return *(int*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
             }
             set
             {
-                *(int*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                *(int*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -396,7 +396,7 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
             {
                 // A zero field pointer maps to null. Any other value is wrapped through the object
                 // pool rather than a new wrapper each read.
-                IntPtr value = *(IntPtr*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                IntPtr value = *(IntPtr*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(value);
             }
             set
@@ -413,7 +413,7 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         {
             get
             {
-                IntPtr value = *(IntPtr*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                IntPtr value = *(IntPtr*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                 return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<EnemyTopDown>(value);
             }
             set
@@ -430,7 +430,7 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         {
             // Reads the reference stored at the field's runtime offset. A zero pointer becomes
             // null.
-            IntPtr value = *(IntPtr*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canvasTopDown));
+            IntPtr value = *(IntPtr*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canvasTopDown));
             return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CanvasTopDown>(value);
         }
         set
@@ -448,11 +448,11 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         {
             // A plain float read in place at the field offset. Changing the value immediately
             // changes what the native code sees.
-            return *(float*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_followDistance));
+            return *(float*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_followDistance));
         }
         set
         {
-            *(float*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_followDistance)) = value;
+            *(float*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_followDistance)) = value;
         }
     }
 
@@ -462,11 +462,11 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         {
             // Same in-place float access as followDistance; there is no validation of the stored
             // value.
-            return *(float*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_findPlayersTime));
+            return *(float*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_findPlayersTime));
         }
         set
         {
-            *(float*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_findPlayersTime)) = value;
+            *(float*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_findPlayersTime)) = value;
         }
     }
 
@@ -475,11 +475,11 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         get
         {
             // Same in-place float access. A negative or zero value is stored unchanged.
-            return *(float*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distanceToKillAt));
+            return *(float*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distanceToKillAt));
         }
         set
         {
-            *(float*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distanceToKillAt)) = value;
+            *(float*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distanceToKillAt)) = value;
         }
     }
 
@@ -488,7 +488,7 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         get
         {
             // Null here means the native object holds no NavMeshAgent reference.
-            IntPtr value = *(IntPtr*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_agent));
+            IntPtr value = *(IntPtr*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_agent));
             return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.AI.NavMeshAgent>(value);
         }
         set
@@ -503,7 +503,7 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         get
         {
             // Null here means no target is currently stored.
-            IntPtr value = *(IntPtr*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closestTarget));
+            IntPtr value = *(IntPtr*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closestTarget));
             return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.Transform>(value);
         }
         set
@@ -519,11 +519,11 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         {
             // The Vector3 is copied out by value, so changing a component of the result does not
             // touch the native field. Assign the whole vector to write it back.
-            return *(UnityEngine.Vector3*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_previousPosition));
+            return *(UnityEngine.Vector3*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_previousPosition));
         }
         set
         {
-            *(UnityEngine.Vector3*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_previousPosition)) = value;
+            *(UnityEngine.Vector3*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_previousPosition)) = value;
         }
     }
 
@@ -533,7 +533,7 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         {
             // The getter returns the pooled wrapper for the referenced GameObject, or null for a
             // zero pointer.
-            IntPtr value = *(IntPtr*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enemyArt));
+            IntPtr value = *(IntPtr*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enemyArt));
             return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(value);
         }
         set
@@ -549,7 +549,7 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         {
             // Same reference read as enemyArt. Null means the native object holds no idle
             // GameObject.
-            IntPtr value = *(IntPtr*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_idleSprite));
+            IntPtr value = *(IntPtr*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_idleSprite));
             return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(value);
         }
         set
@@ -564,7 +564,7 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         get
         {
             // Same reference read. Null means the native object holds no aggro GameObject.
-            IntPtr value = *(IntPtr*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aggroSprite));
+            IntPtr value = *(IntPtr*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aggroSprite));
             return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(value);
         }
         set
@@ -580,7 +580,7 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         {
             // The returned AudioSource wraps the live native component, so playing it affects the
             // real object.
-            IntPtr value = *(IntPtr*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundDeath));
+            IntPtr value = *(IntPtr*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundDeath));
             return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.AudioSource>(value);
         }
         set
@@ -595,7 +595,7 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         get
         {
             // Same as soundDeath. A zero pointer becomes null.
-            IntPtr value = *(IntPtr*) (void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundAggro));
+            IntPtr value = *(IntPtr*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundAggro));
             return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.AudioSource>(value);
         }
         set

@@ -17,7 +17,7 @@ namespace Mirror.Examples.Common.Controllers.Player
         {
             void** args = null;
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(PlayerControllerUnreliable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(PlayerControllerUnreliable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             // Rethrows a native exception as managed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -26,12 +26,12 @@ namespace Mirror.Examples.Common.Controllers.Player
         [CachedScanResults(RefRangeStart = 21631, RefRangeEnd = 21643, XrefRangeStart = 21631, XrefRangeEnd = 21643, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe bool Weaved()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** intPtr4 = null;
             IntPtr intPtr1;
             // Resolves the override on the object's runtime class, so a native subclass's Weaved
             // is called.
-            IntPtr returnMethod = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), PlayerControllerUnreliable.NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), intPtr4, out intPtr1);
+            IntPtr returnMethod = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerControllerUnreliable.NativeMethodInfoPtr_Weaved_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr4, out intPtr1);
             Il2CppException.RaiseExceptionIfNecessary(intPtr1);
             // The native result is a boxed bool, read after unboxing.
             return *(bool*) IL2CPP.il2cpp_object_unbox(returnMethod);
