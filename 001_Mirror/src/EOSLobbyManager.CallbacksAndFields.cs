@@ -118,10 +118,9 @@ public partial class EOSLobbyManager : MonoBehaviour
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				// A zero native pointer maps to null, so this getter returns null until the native
 				// static field is assigned.
-				return (intPtr2 != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<__c>(intPtr2) : null;
+				return (intPtr != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<__c>(intPtr) : null;
 			}
 			set
 			{
@@ -136,9 +135,8 @@ public partial class EOSLobbyManager : MonoBehaviour
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__39_1, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				// Returns null while the native static field holds no delegate.
-				return (intPtr2 != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<OnUpdateLobbyCallback>(intPtr2) : null;
+				return (intPtr != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<OnUpdateLobbyCallback>(intPtr) : null;
 			}
 			set
 			{
@@ -152,8 +150,7 @@ public partial class EOSLobbyManager : MonoBehaviour
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__42_0, &intPtr);
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<OnDestroyLobbyCallback>(intPtr2) : null;
+				return (intPtr != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<OnDestroyLobbyCallback>(intPtr) : null;
 			}
 			set
 			{
@@ -167,8 +164,7 @@ public partial class EOSLobbyManager : MonoBehaviour
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__51_0, &intPtr);
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Action<LobbySearch>>(intPtr2) : null;
+				return (intPtr != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Action<LobbySearch>>(intPtr) : null;
 			}
 			set
 			{
@@ -182,8 +178,7 @@ public partial class EOSLobbyManager : MonoBehaviour
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__56_0, &intPtr);
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Action<LobbySearch>>(intPtr2) : null;
+				return (intPtr != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Action<LobbySearch>>(intPtr) : null;
 			}
 			set
 			{

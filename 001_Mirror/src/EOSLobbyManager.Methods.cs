@@ -27,11 +27,10 @@ public partial class EOSLobbyManager : MonoBehaviour
             // Native exceptions are rethrown as managed ones here, before the result is read;
             // otherwise a failed call could return garbage.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr2 = result;
             // A zero pointer means the native getter returned null; it maps to managed null
             // instead of a wrapper around address zero. Non-null pointers go through the object
             // pool so repeated reads can share one wrapper.
-            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<ProductUserId>(intPtr2) : null;
+            return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<ProductUserId>(result) : null;
         }
     }
 
@@ -89,9 +88,8 @@ public partial class EOSLobbyManager : MonoBehaviour
         IntPtr intPtr;
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(EOSLobbyManager.NativeMethodInfoPtr_GenerateCode_Private_Il2CppStructArray_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr2 = result;
         // A zero pointer gives null rather than an empty array.
-        return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStructArray<char>>(intPtr2) : null;
+        return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStructArray<char>>(result) : null;
     }
 
     [CallerCount(1)]
@@ -251,9 +249,8 @@ public partial class EOSLobbyManager : MonoBehaviour
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(friendCodes);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(EOSLobbyManager.NativeMethodInfoPtr_FindFriendsLobbies_Public_Task_1_List_1_LobbyInfo_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr2 = result;
         // The returned task may be null; callers must check before awaiting.
-        return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<List<LobbyInfo>>>(intPtr2) : null;
+        return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<List<LobbyInfo>>>(result) : null;
     }
 
     [CallerCount(0)]
@@ -264,10 +261,9 @@ public partial class EOSLobbyManager : MonoBehaviour
         IntPtr intPtr;
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(EOSLobbyManager.NativeMethodInfoPtr_FindPublicLobbies_Public_Task_1_List_1_LobbyInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr2 = result;
         // Same null mapping as FindFriendsLobbies: a zero pointer gives a null task, not an empty
         // list.
-        return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<List<LobbyInfo>>>(intPtr2) : null;
+        return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<List<LobbyInfo>>>(result) : null;
     }
 
     [CallerCount(0)]

@@ -26,8 +26,7 @@ public partial class EOSSessionManager : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer becomes null instead of a wrapper around nothing. The task's result tells
         // whether the given user already hosts a session.
-        Il2CppSystem.Threading.Tasks.Task<bool> task = returned == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(returned);
-        return task;
+        return returned == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(returned);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -58,8 +57,7 @@ public partial class EOSSessionManager : MonoBehaviour
         IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToHouseSessionInfo_Private_HouseSessionInfo_SessionDetails_SessionDetailsInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Null when the native conversion returns no object.
-        HouseSessionInfo info = returned == IntPtr.Zero ? null : Il2CppObjectPool.Get<HouseSessionInfo>(returned);
-        return info;
+        return returned == IntPtr.Zero ? null : Il2CppObjectPool.Get<HouseSessionInfo>(returned);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(5)]
@@ -73,8 +71,7 @@ public partial class EOSSessionManager : MonoBehaviour
         // Static method, so no instance pointer is passed.
         IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetStringAttribute_Private_Static_String_SessionDetails_String_0, IntPtr.Zero, (void**)arguments, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        string value = IL2CPP.Il2CppStringToManaged(returned);
-        return value;
+        return IL2CPP.Il2CppStringToManaged(returned);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -225,8 +222,7 @@ public partial class EOSSessionManager : MonoBehaviour
         {
             IntPtr intPtr;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instance, &intPtr);
-            EOSSessionManager result = intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<EOSSessionManager>(intPtr);
-            return result;
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<EOSSessionManager>(intPtr);
         }
 
         set
@@ -243,8 +239,7 @@ public partial class EOSSessionManager : MonoBehaviour
             // Reads the field straight from object memory at the offset the runtime reports. A
             // bool takes one byte, and the write needs no barrier because no reference is stored.
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hostingSession);
-            bool result = *(bool*)intPtr;
-            return result;
+            return *(bool*)intPtr;
         }
 
         set
@@ -261,8 +256,7 @@ public partial class EOSSessionManager : MonoBehaviour
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSessionCode);
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            string result = IL2CPP.Il2CppStringToManaged(intPtr2);
-            return result;
+            return IL2CPP.Il2CppStringToManaged(intPtr2);
         }
 
         set
@@ -280,8 +274,7 @@ public partial class EOSSessionManager : MonoBehaviour
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onSessionCodeCreated);
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            Il2CppSystem.Action result = intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr2);
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr2);
         }
 
         set
@@ -298,8 +291,7 @@ public partial class EOSSessionManager : MonoBehaviour
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onSessionFoundRequestResponse);
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            Il2CppSystem.Action<Epic.OnlineServices.Result> result = intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Epic.OnlineServices.Result>>(intPtr2);
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Epic.OnlineServices.Result>>(intPtr2);
         }
 
         set
@@ -315,8 +307,7 @@ public partial class EOSSessionManager : MonoBehaviour
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnSessionDisconnect);
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            Il2CppSystem.Action result = intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr2);
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr2);
         }
 
         set
@@ -335,8 +326,7 @@ public partial class EOSSessionManager : MonoBehaviour
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sessionHostId);
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            ProductUserId result = intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ProductUserId>(intPtr2);
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ProductUserId>(intPtr2);
         }
 
         set
@@ -402,8 +392,7 @@ public partial class EOSSessionManager : MonoBehaviour
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                EOSSessionManager result = intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<EOSSessionManager>(intPtr2);
-                return result;
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<EOSSessionManager>(intPtr2);
             }
 
             set
@@ -419,8 +408,7 @@ public partial class EOSSessionManager : MonoBehaviour
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameCode);
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                string result = IL2CPP.Il2CppStringToManaged(intPtr2);
-                return result;
+                return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
 
             set

@@ -67,11 +67,10 @@ namespace Mirror
             {
                 IntPtr intPtr = IntPtr.Zero;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Units, &intPtr);
-                IntPtr intPtr2 = intPtr;
                 Il2CppStringArray result;
                 // A zero pointer means the static field holds no array. It comes back as null, not
                 // as a wrapper around address zero.
-                if (intPtr2 == 0)
+                if (intPtr == 0)
                 {
                     result = null;
                 }
@@ -79,7 +78,7 @@ namespace Mirror
                 {
                     // The pool supplies a wrapper for this native pointer. The array's elements
                     // stay in native memory.
-                    result = Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppStringArray>(intPtr);
                 }
                 return result;
             }

@@ -66,12 +66,11 @@ public abstract class PredictionUtils : Il2CppSystem.Object
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyRelativeTransform_Public_Static_GameObject_GameObject_Transform_GameObject_0, IntPtr.Zero, (void**)intPtr, ref stackPtr);
         // Any native exception is raised before the return value is read.
         Il2CppException.RaiseExceptionIfNecessary(stackPtr);
-        IntPtr intPtr3 = intPtr2;
         GameObject gameObject;
 
         // A zero result maps to null, so callers must handle a missing object.
         if (intPtr2 != IntPtr.Zero)
-            gameObject = Il2CppObjectPool.Get<GameObject>(intPtr3);
+            gameObject = Il2CppObjectPool.Get<GameObject>(intPtr2);
         else
             gameObject = null;
 

@@ -887,11 +887,10 @@ public abstract class GeneratedNetworkCode : Il2CppSystem.Object
         void** obj = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(reader) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_Il2CppStructArray_1_MatchInfo_NetworkReader_PDM_0, IntPtr.Zero, obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr result = intPtr;
         // This check is needed because Il2CppObjectPool.Get is only given non-zero pointers here.
         if (intPtr != IntPtr.Zero)
         {
-            return Il2CppObjectPool.Get<Il2CppStructArray<Mirror.Examples.MultipleMatch.MatchInfo>>(result);
+            return Il2CppObjectPool.Get<Il2CppStructArray<Mirror.Examples.MultipleMatch.MatchInfo>>(intPtr);
         }
         return null;
     }
@@ -919,10 +918,9 @@ public abstract class GeneratedNetworkCode : Il2CppSystem.Object
         void** obj = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(reader) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_Il2CppStructArray_1_PlayerInfo_NetworkReader_PDM_0, IntPtr.Zero, obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr result = intPtr;
         if (intPtr != IntPtr.Zero)
         {
-            return Il2CppObjectPool.Get<Il2CppStructArray<Mirror.Examples.MultipleMatch.PlayerInfo>>(result);
+            return Il2CppObjectPool.Get<Il2CppStructArray<Mirror.Examples.MultipleMatch.PlayerInfo>>(intPtr);
         }
         return null;
     }

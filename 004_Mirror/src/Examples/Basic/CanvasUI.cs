@@ -88,8 +88,7 @@ namespace Mirror.Examples.Basic
             // Static method, so the instance pointer is zero.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayersPanel_Public_Static_RectTransform_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
-            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RectTransform>(intPtr3);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RectTransform>(intPtr2);
         }
         
         [CallerCount(30)]

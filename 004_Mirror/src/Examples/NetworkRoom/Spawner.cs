@@ -86,7 +86,6 @@ namespace Mirror.Examples.NetworkRoom
             *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(msg));
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnHandler_Private_Static_GameObject_SpawnMessage_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            IntPtr intPtr2 = intPtr;
             GameObject result;
             // A zero return means the native method returned null. Any other pointer is wrapped
             // via the object pool, which may hand back an existing wrapper for the same object.
@@ -96,7 +95,7 @@ namespace Mirror.Examples.NetworkRoom
             }
             else
             {
-                result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+                result = Il2CppObjectPool.Get<GameObject>(intPtr);
             }
             return result;
         }
@@ -119,7 +118,6 @@ namespace Mirror.Examples.NetworkRoom
             IntPtr ptr;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Spawner.NativeMethodInfoPtr_CreateNew_Private_Static_GameObject_0, IntPtr.Zero, null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            IntPtr intPtr2 = intPtr;
             GameObject result;
             if (intPtr == IntPtr.Zero)
             {
@@ -127,7 +125,7 @@ namespace Mirror.Examples.NetworkRoom
             }
             else
             {
-                result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+                result = Il2CppObjectPool.Get<GameObject>(intPtr);
             }
             return result;
         }
@@ -161,7 +159,6 @@ namespace Mirror.Examples.NetworkRoom
             // null, not that the work finished.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Spawner.NativeMethodInfoPtr_DelayedSpawn_Private_Static_Task_0, IntPtr.Zero, null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            IntPtr intPtr2 = intPtr;
             global::Il2CppSystem.Threading.Tasks.Task result;
             if (intPtr == IntPtr.Zero)
             {
@@ -171,7 +168,7 @@ namespace Mirror.Examples.NetworkRoom
             {
                 // Awaiting or inspecting this object goes through the runtime's own task type, not
                 // System.Threading.Tasks.
-                result = Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(intPtr2);
+                result = Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(intPtr);
             }
             return result;
         }
@@ -201,15 +198,14 @@ namespace Mirror.Examples.NetworkRoom
                 // Static fields are read by the runtime into a local. For reference fields the
                 // value is an object pointer, and zero means null.
                 IL2CPP.il2cpp_field_static_get_value(Spawner.NativeFieldInfoPtr_prefab, &intPtr);
-                IntPtr intPtr2 = intPtr;
                 GameObject result;
-                if (intPtr2 == IntPtr.Zero)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+                    result = Il2CppObjectPool.Get<GameObject>(intPtr);
                 }
                 return result;
             }
@@ -239,15 +235,14 @@ namespace Mirror.Examples.NetworkRoom
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(Spawner.NativeFieldInfoPtr_pool, &intPtr);
-                IntPtr intPtr2 = intPtr;
                 Pool<GameObject> result;
-                if (intPtr2 == IntPtr.Zero)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Pool<GameObject>>(intPtr2);
+                    result = Il2CppObjectPool.Get<Pool<GameObject>>(intPtr);
                 }
                 return result;
             }

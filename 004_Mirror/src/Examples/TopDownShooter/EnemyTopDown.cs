@@ -183,10 +183,9 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
         // the native call returned null.
         IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KillCoroutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-        IntPtr obj = il2cppMethodInfo;
         // Zero becomes null; otherwise the pointer is wrapped through the pool as an Il2CppSystem
         // enumerator, not a System.Collections one.
-        return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(obj);
+        return (il2cppMethodInfo == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(il2cppMethodInfo);
     }
 
     [CallerCount(0)]
@@ -343,8 +342,7 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
                 // Il2CppSystem.Object, so callers must cast to the concrete native type.
                 IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-                IntPtr obj = il2cppMethodInfo;
-                return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(obj);
+                return (il2cppMethodInfo == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(il2cppMethodInfo);
             }
         }
 
@@ -367,8 +365,7 @@ public class EnemyTopDown : Mirror.NetworkBehaviour
                 var il2cppException = default(IntPtr);
                 IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-                IntPtr obj = il2cppMethodInfo;
-                return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(obj);
+                return (il2cppMethodInfo == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(il2cppMethodInfo);
             }
         }
 

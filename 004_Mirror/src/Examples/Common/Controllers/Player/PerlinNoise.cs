@@ -106,7 +106,6 @@ namespace Mirror.Examples.Common.Controllers.Player
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateTerrainData_Private_TerrainData_TerrainData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr intPtr3);
             // Checked before the result is used, so a failed call never produces a wrapper.
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
-            IntPtr intPtr4 = intPtr2;
             TerrainData arg;
             // A zero result maps to null rather than to a wrapper around nothing.
             if (intPtr2 == IntPtr.Zero)
@@ -116,7 +115,7 @@ namespace Mirror.Examples.Common.Controllers.Player
             else
             {
                 // Gets the managed wrapper for the returned native object from the object pool.
-                arg = Il2CppObjectPool.Get<TerrainData>(intPtr4);
+                arg = Il2CppObjectPool.Get<TerrainData>(intPtr2);
             }
             return arg;
         }
