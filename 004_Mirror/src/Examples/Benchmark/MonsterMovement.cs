@@ -52,7 +52,7 @@ namespace Mirror.Examples.Benchmark
                     float angle = Random.Range(-90f, 90f);
                     // Rotating forward about the world up axis gives a step of movementDistance,
                     // then the point is held within movementDistance of the spawn point.
-                    Vector3 heading = Quaternion.AngleAxis(angle, new Vector3(0f, 1f, 0f)) * transform.forward;
+                    Vector3 heading = Quaternion.AngleAxis(angle, Vector3.up) * transform.forward;
                     Vector3 newDest = transform.position + heading * movementDistance;
                     newDest = spawnPosition + Vector3.ClampMagnitude(newDest - spawnPosition, movementDistance);
                     transform.rotation = Quaternion.LookRotation(heading);

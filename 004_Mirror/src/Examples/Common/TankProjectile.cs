@@ -34,7 +34,7 @@ namespace Mirror.Examples.Common
             capsuleCollider.radius = 0.1875f;
             capsuleCollider.height = 0.9f;
             capsuleCollider.direction = (int)CapsuleColliderDirection.ZAxis;
-            capsuleCollider.center = new Vector3(0f, 0f, 0f);
+            capsuleCollider.center = Vector3.zero;
 
             destroyAfter = 5;
             force = 1000;

@@ -19,7 +19,7 @@ namespace Mirror.Examples.LANVALOR2
 
         public void SpawnPrize()
         {
-            Vector3 pos = new Vector3(0f, 0f, 0f);
+            Vector3 pos = Vector3.zero;
 
             GameObject gameObject = Instantiate(botonPrefab.gameObject, pos, Quaternion.identity);
             // Needs a scene object named PlayersPanel. The parent is set before
