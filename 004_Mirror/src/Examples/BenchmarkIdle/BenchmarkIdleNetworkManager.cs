@@ -25,10 +25,10 @@ namespace Mirror.Examples.BenchmarkIdle
                 // A null start position uses the prefab's own position; each copy gets a random
                 // depth across the terrain and no parent.
                 Transform start = GetStartPosition();
-                Vector3 position = start != null ? start.position : spawnPrefab.transform.position;
+                if (start == null) start = spawnPrefab.transform;
+                Vector3 position = start.position;
                 position.z = terrainCollider.bounds.min.z + (float)random.NextDouble() * terrainCollider.bounds.size.z;
-                Quaternion rotation = start != null ? start.rotation : spawnPrefab.transform.rotation;
-                GameObject go = Instantiate(spawnPrefab, position, rotation);
+                GameObject go = Instantiate(spawnPrefab, position, start.rotation);
                 NetworkServer.Spawn(go);
                 Debug.Log($"Spawned [{ii + 1}/{spawnAmount}] {go.name}");
             }
