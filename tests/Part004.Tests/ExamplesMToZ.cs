@@ -62,9 +62,13 @@ namespace Part004.Tests
             SceneManager.LoadScene("Game", LoadSceneMode.Additive);
             CallSpawner("InitialSpawn", SceneManager.GetSceneByName("Game"));
             Assert.Equal(0, MAS.Spawner.counter);
-            var clock = Stopwatch.StartNew();
-            while (NetworkServer.spawned.Count < 3 && clock.ElapsedMilliseconds < 5000) { System.Threading.Thread.Sleep(20); EngineHost.Step(); }
-            EngineHost.Step(2);
+            void WaitForTwoRewards()
+            {
+                var clock = Stopwatch.StartNew();
+                while (NetworkServer.spawned.Count < 3 && clock.ElapsedMilliseconds < 5000) { System.Threading.Thread.Sleep(20); EngineHost.Step(); }
+                EngineHost.Step(2);
+            }
+            WaitForTwoRewards();
             NetworkIdentity[] rewards = NetworkServer.spawned.Values.Where(i => i.name.StartsWith("Reward")).ToArray();
             Assert.Equal(2, rewards.Length);
             Assert.All(rewards, i => Assert.Equal("Game", i.gameObject.scene.name));
@@ -75,9 +79,7 @@ namespace Part004.Tests
             NetworkIdentity recycled = copies.Single(i => i.netId == rewards[0].netId);
             NetworkServer.Destroy(rewards[0].gameObject);
             EngineHost.Step();
-            clock.Restart();
-            while (NetworkServer.spawned.Count < 3 && clock.ElapsedMilliseconds < 5000) { System.Threading.Thread.Sleep(20); EngineHost.Step(); }
-            EngineHost.Step(2);
+            WaitForTwoRewards();
             Assert.Equal(2, NetworkClient.spawned.Values.Count(i => i.name.StartsWith("Reward")));
             Assert.Contains(recycled, NetworkClient.spawned.Values);
         }
