@@ -229,6 +229,19 @@ namespace MirrorMe.Tests
 		}
 
 		[Fact]
+		public void ALockedFileIsSkippedAloneAndTheSyncIsNotRecorded()
+		{
+			frmNewMain form = Open();
+			MirrorProfile p = Create(form, "Docs");
+			using (new FileStream(Path.Combine(Source, "a.txt"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+				Run(() => form.RunProfile(ref p));
+			Assert.Equal("b", File.ReadAllText(Path.Combine(Dest, "Proj (1)", "sub", "b.txt")));
+			Assert.False(File.Exists(Path.Combine(Dest, "Proj (1)", "a.txt")));
+			Assert.Equal(DateTime.MinValue, p.lastSync);
+			Assert.Equal(new[] { "Mirror Error" }, boxes);
+		}
+
+		[Fact]
 		public void AutoSyncEveryNMinutesRunsOnEachTickUntilDisabled()
 		{
 			frmNewMain form = Open();
@@ -348,6 +361,16 @@ namespace MirrorMe.Tests
 			frmNewMain form = Open();
 			Assert.Equal(new[] { "Mirror Error" }, boxes);
 			Assert.Empty(form.lstMirrors.Items);
+		}
+
+		[Fact]
+		public void AnUnreadableProfileIsReportedAndTheOthersStillLoad()
+		{
+			Create(Open(), "Docs");
+			File.WriteAllText(Path.Combine(profiles, "broken.mir"), "not a profile");
+			boxes.Clear();
+			Assert.Equal("Docs", Profile(Open(), "Docs").name);
+			Assert.Equal(new[] { "Mirror Error" }, boxes);
 		}
 	}
 }

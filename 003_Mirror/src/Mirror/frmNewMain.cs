@@ -31,6 +31,7 @@ namespace Mirror
 		
 		private GoferTools gofer;
 		private string version;
+		private bool copyFailed;
 		
 		public MirrorProfile currentProfile;
 		public string profilePath;
@@ -1734,8 +1735,9 @@ namespace Mirror
 				{
 					newProfile = LoadProfileFromFile(f);
 					// The key is the filename stored inside the profile, not the path f of the
-					// file that was read.
-					profiles.Add(newProfile.filename, newProfile);
+					// file that was read. A file that could not be read was reported and is passed over.
+					if (newProfile != null)
+						profiles.Add(newProfile.filename, newProfile);
 				}//end file loop
 			}
 			catch(Exception ex)
@@ -1878,7 +1880,8 @@ namespace Mirror
 				//check if the target dir exists
 				DirectoryInfo targetDir = new DirectoryInfo(profile.targetDirPath);
 				// If the source folder is missing, nothing is copied, but the status is still
-				// restored and lastSync is still updated below.
+				// restored and lastSync is still updated below, unless a file failed to copy.
+				copyFailed = false;
 				if (targetDir.Exists == true)
 				{
 					// The copy goes into a folder named after the source folder. For example,
@@ -1941,7 +1944,8 @@ namespace Mirror
 					}
 				}
 				
-				profile.lastSync = DateTime.Now;
+				if (!copyFailed)
+					profile.lastSync = DateTime.Now;
 				this.PopulateListViewWithProfiles();
 			}
 			catch(Exception ex)
@@ -1970,20 +1974,30 @@ namespace Mirror
 					foreach(FileInfo temp in dir.GetFiles())
 					{
 						f = temp;
-						if (File.Exists(dstPath + "\\" + f.Name))
+						// A file that cannot be copied (locked, unreadable) is reported and the
+						// rest are still copied.
+						try
 						{
-							s = new FileInfo(dstPath + "\\" + f.Name);
-							// An existing destination file is overwritten only when the source was
-							// written at the same time or later. Ties are copied too.
-							if (DateTime.Compare(f.LastWriteTime, s.LastWriteTime) >= 0)
+							if (File.Exists(dstPath + "\\" + f.Name))
 							{
-								f.CopyTo(dstPath + "\\" + f.Name, true);
+								s = new FileInfo(dstPath + "\\" + f.Name);
+								// An existing destination file is overwritten only when the source was
+								// written at the same time or later. Ties are copied too.
+								if (DateTime.Compare(f.LastWriteTime, s.LastWriteTime) >= 0)
+								{
+									f.CopyTo(dstPath + "\\" + f.Name, true);
+								}
+							}
+							else
+							{
+								// The file is known to be absent here, so overwrite is off.
+								f.CopyTo(dstPath + "\\" + f.Name, false);
 							}
 						}
-						else
+						catch(Exception ex)
 						{
-							// The file is known to be absent here, so overwrite is off.
-							f.CopyTo(dstPath + "\\" + f.Name, false);
+							copyFailed = true;
+							gofer.HandleError(ex.ToString());
 						}
 					}//next: file enumerator
 					
@@ -1998,6 +2012,7 @@ namespace Mirror
 			}
 			catch(Exception ex)
 			{
+				copyFailed = true;
 				gofer.HandleError(ex.ToString());
 			}
 		}
