@@ -61,9 +61,10 @@ public partial class EOSLobbyManager : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
-			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-			// The callback data is passed by its native pointer in a one-slot argument array; the
-			// NotNull conversion throws for a null data object instead of passing a zero pointer.
+			*intPtr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+			// The callback data is passed by the address of its value in a one-slot argument array, so
+			// the native side reads and writes the value itself; the NotNull conversion throws for a
+			// null data object instead of passing a zero pointer.
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateLobby_b__39_1_Internal_Void_byref_UpdateLobbyCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -75,7 +76,7 @@ public partial class EOSLobbyManager : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
-			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+			*intPtr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DestroyMemberLobby_b__42_0_Internal_Void_byref_DestroyLobbyCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -248,7 +249,7 @@ public partial class EOSLobbyManager : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
-			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+			*intPtr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__JoinLobby_b__0_Internal_Void_byref_JoinLobbyCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

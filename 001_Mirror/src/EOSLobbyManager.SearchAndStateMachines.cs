@@ -212,7 +212,7 @@ public partial class EOSLobbyManager : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num;
 			var array = stackalloc nint[1];
-			*array = IL2CPP.Il2CppObjectBaseToPtrNotNull(info);
+			*array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(info));
 			var obj = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass58_0.NativeMethodInfoPtr__FindLobbies_b__0_Internal_Void_byref_LobbySearchFindCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}

@@ -376,7 +376,7 @@ public partial class EOSSessionManager : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* arguments = stackalloc IntPtr[1];
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+            arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
             IntPtr exc;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateSession_b__0_Internal_Void_byref_UpdateSessionCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -51,6 +51,8 @@ public class NativeCalls
             var lobbies = new EOSLobbyManager();
             var lobby = new LobbyInfo();
             LobbyModification change = New<LobbyModification>();
+            var callbacks = new EOSLobbyManager.__c();
+            UpdateLobbyCallbackInfo updated = New<UpdateLobbyCallbackInfo>();
             return new[]
             {
                 On(lobbies, "GenerateGameCode_Public_UniTask_0", () => lobbies.GenerateGameCode()),
@@ -59,15 +61,19 @@ public class NativeCalls
                 On(lobbies, "CreateLobby_Private_UniTask_LobbyInfo_0", () => lobbies.CreateLobby(lobby), lobby.Pointer),
                 On(lobbies, "UpdateAttribute_Private_Void_LobbyModification_String_String_0", () => lobbies.UpdateAttribute(change, "JOINCODE", "ABC123"), change.Pointer, "JOINCODE", "ABC123"),
                 On(lobbies, "FeedUpdateAttributes_Private_Void_LobbyModification_LobbyInfo_0", () => lobbies.FeedUpdateAttributes(change, lobby), change.Pointer, lobby.Pointer),
+                On(callbacks, "_CreateLobby_b__39_1_Internal_Void_byref_UpdateLobbyCallbackInfo_0", () => callbacks._CreateLobby_b__39_1(ref updated), IL2CPP.il2cpp_object_unbox(updated.Pointer)),
             };
         },
         ["FindLobbies"] = () =>
         {
             var lobbies = new EOSLobbyManager();
             var friends = new Il2CppList();
+            var search = new EOSLobbyManager.__c__DisplayClass58_0();
+            LobbySearchFindCallbackInfo found = New<LobbySearchFindCallbackInfo>();
             return new[]
             {
                 On(lobbies, "FindPublicLobbies_Public_Task_1_List_1_LobbyInfo_0", () => lobbies.FindPublicLobbies()),
+                On(search, "_FindLobbies_b__0_Internal_Void_byref_LobbySearchFindCallbackInfo_0", () => search._FindLobbies_b__0(ref found), IL2CPP.il2cpp_object_unbox(found.Pointer)),
                 On(lobbies, "FindFriendsLobbies_Public_Task_1_List_1_LobbyInfo_List_1_String_0", () => lobbies.FindFriendsLobbies(friends), friends.Pointer),
                 On(lobbies, "FindLobbyByCode_Private_UniTask_1_LobbyInfo_String_0", () => lobbies.FindLobbyByCode("XYZ789"), "XYZ789"),
             };
@@ -75,8 +81,11 @@ public class NativeCalls
         ["JoinByCodeWithCancel"] = () =>
         {
             var lobbies = new EOSLobbyManager();
+            var join = new EOSLobbyManager.__c__DisplayClass37_0();
+            JoinLobbyCallbackInfo joined = New<JoinLobbyCallbackInfo>();
             return new[]
             {
+                On(join, "_JoinLobby_b__0_Internal_Void_byref_JoinLobbyCallbackInfo_0", () => join._JoinLobby_b__0(ref joined), IL2CPP.il2cpp_object_unbox(joined.Pointer)),
                 On(lobbies, "FindLobbyAndConnectByCode_Public_UniTaskVoid_String_0", () => lobbies.FindLobbyAndConnectByCode("JOIN42").Forget(), "JOIN42"),
                 On(lobbies, "HandleCancel_Private_Boolean_0", () => lobbies.HandleCancel()),
             };
@@ -86,8 +95,11 @@ public class NativeCalls
             var lobbies = new EOSLobbyManager();
             var lobby = new LobbyInfo();
             var list = new Il2CppSystem.Collections.Generic.List<LobbyInfo>();
+            var callbacks = new EOSLobbyManager.__c();
+            DestroyLobbyCallbackInfo destroyed = New<DestroyLobbyCallbackInfo>();
             return new[]
             {
+                On(callbacks, "_DestroyMemberLobby_b__42_0_Internal_Void_byref_DestroyLobbyCallbackInfo_0", () => callbacks._DestroyMemberLobby_b__42_0(ref destroyed), IL2CPP.il2cpp_object_unbox(destroyed.Pointer)),
                 On(lobbies, "LeaveLobby_Public_Void_0", () => lobbies.LeaveLobby()),
                 On(lobbies, "DestroyCurrentLobby_Public_UniTask_0", () => lobbies.DestroyCurrentLobby()),
                 On(lobbies, "DestroyLobby_Public_UniTask_LobbyInfo_0", () => lobbies.DestroyLobby(lobby), lobby.Pointer),
@@ -107,8 +119,11 @@ public class NativeCalls
         {
             var m = new EOSSessionManager();
             var friends = new Il2CppList();
+            var create = new EOSSessionManager.__c__DisplayClass24_0();
+            UpdateSessionCallbackInfo updated = New<UpdateSessionCallbackInfo>();
             return new[]
             {
+                On(create, "_CreateSession_b__0_Internal_Void_byref_UpdateSessionCallbackInfo_0", () => create._CreateSession_b__0(ref updated), IL2CPP.il2cpp_object_unbox(updated.Pointer)),
                 On(m, "GenerateGameCode_Public_UniTask_0", () => m.GenerateGameCode()),
                 On(m, "GenerateCode_Private_Il2CppStructArray_1_Char_0", () => m.GenerateCode()),
                 On(m, "ClearCode_Public_Void_0", () => m.ClearCode()),
