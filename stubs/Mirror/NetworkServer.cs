@@ -190,6 +190,8 @@ namespace Mirror
 
         public static void Destroy(GameObject obj) => Unspawn(obj, true);
 
+        public static void UnSpawn(GameObject obj) => Unspawn(obj, false);
+
         /// <summary>Client and server stop callbacks, observers told, the object forgotten (and destroyed).</summary>
         internal static void Unspawn(GameObject obj, bool destroy)
         {

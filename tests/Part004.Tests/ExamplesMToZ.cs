@@ -34,10 +34,20 @@ namespace Part004.Tests
             return go.GetComponent<T>();
         }
 
+        /// <summary>Steps frames in real time until <paramref name="done"/> holds, five seconds at most.</summary>
+        static void StepUntil(Func<bool> done)
+        {
+            var clock = Stopwatch.StartNew();
+            while (!done() && clock.ElapsedMilliseconds < 5000) { System.Threading.Thread.Sleep(20); EngineHost.Step(); }
+            EngineHost.Step(2);
+        }
+
         [Fact]
-        public void MultipleAdditiveScenes_reward_claim_recolours_the_player_and_the_reward_is_gone()
+        public void MultipleAdditiveScenes_reward_claim_recolours_the_player_and_a_new_reward_replaces_it()
         {
             World.Host<NetworkManager>(typeof(BoxCollider), typeof(MAS.Player));
+            GameObject prefab = EngineHost.Prefab("Reward", typeof(NetworkIdentity), typeof(BoxCollider), typeof(RandomColor), typeof(MAS.Reward));
+            CallSpawner("InitializePool", prefab, (byte)1);
             MAS.Reward reward = Scene<MAS.Reward>("Reward", typeof(NetworkIdentity), typeof(BoxCollider), typeof(RandomColor));
             reward.randomColor = reward.GetComponent<RandomColor>();
             var other = new GameObject("Wall", typeof(BoxCollider));
@@ -47,7 +57,10 @@ namespace Part004.Tests
             EngineHost.Send(reward, "OnTriggerEnter", NetworkClient.localPlayer.GetComponent<Collider>());
             Assert.Contains(NativeRuntime.Invocations, i => i.Instance == reward.randomColor.Pointer);
             EngineHost.Step();
-            Assert.True(reward == null);
+            Assert.False(reward.netIdentity.isSpawned);
+            StepUntil(() => NetworkServer.spawned.Values.Any(i => i.name == "Reward 01"));
+            Assert.Contains(NetworkServer.spawned.Values, i => i.name == "Reward 01");
+            Assert.False(reward.gameObject.activeSelf);
         }
 
         [Fact]
@@ -62,12 +75,7 @@ namespace Part004.Tests
             SceneManager.LoadScene("Game", LoadSceneMode.Additive);
             CallSpawner("InitialSpawn", SceneManager.GetSceneByName("Game"));
             Assert.Equal(0, MAS.Spawner.counter);
-            void WaitForTwoRewards()
-            {
-                var clock = Stopwatch.StartNew();
-                while (NetworkServer.spawned.Count < 3 && clock.ElapsedMilliseconds < 5000) { System.Threading.Thread.Sleep(20); EngineHost.Step(); }
-                EngineHost.Step(2);
-            }
+            void WaitForTwoRewards() => StepUntil(() => NetworkServer.spawned.Count >= 3);
             WaitForTwoRewards();
             NetworkIdentity[] rewards = NetworkServer.spawned.Values.Where(i => i.name.StartsWith("Reward")).ToArray();
             Assert.Equal(2, rewards.Length);

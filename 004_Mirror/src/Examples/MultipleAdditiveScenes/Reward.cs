@@ -41,11 +41,14 @@ namespace Mirror.Examples.MultipleAdditiveScenes
                 // Only a Player can claim it; other colliders leave it available.
                 if (other.TryGetComponent(out Player player))
                 {
-                    // Cleared before the color change and despawn so that a second trigger
+                    // Cleared before the color change and unspawn so that a second trigger
                     // arriving before the object is gone cannot claim the reward again.
                     available = false;
                     randomColor.ChangePlayerColor();
-                    NetworkServer.Destroy(gameObject);
+                    // Unspawned, not destroyed: the spawner puts a new reward in the scene after
+                    // its delay and takes this one back into its pool.
+                    NetworkServer.UnSpawn(gameObject);
+                    Spawner.RecycleReward(gameObject);
                 }
             }
         }
